@@ -31,13 +31,13 @@ namespace Antlr.Runtime.Fakes {
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action BeginResync01;
         
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::Antlr.Runtime.Collections.BitSet> CombineFollowsBoolean;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::Antlr.Runtime.BitSet> CombineFollowsBoolean;
         
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.Collections.BitSet> ComputeContextSensitiveRuleFOLLOW01;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.BitSet> ComputeContextSensitiveRuleFOLLOW01;
         
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.Collections.BitSet> ComputeErrorRecoverySet01;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.BitSet> ComputeErrorRecoverySet01;
         
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.Collections.BitSet> ConsumeUntilIIntStreamBitSet;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet> ConsumeUntilIIntStreamBitSet;
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, int> ConsumeUntilIIntStreamInt32;
         
@@ -81,7 +81,7 @@ namespace Antlr.Runtime.Fakes {
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.RecognitionException, string[], string> GetErrorMessageRecognitionExceptionStringArray;
         
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, int, global::Antlr.Runtime.Collections.BitSet, object> GetMissingSymbolIIntStreamRecognitionExceptionInt32BitSet;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, int, global::Antlr.Runtime.BitSet, object> GetMissingSymbolIIntStreamRecognitionExceptionInt32BitSet;
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> GetRuleMemoizationCacheSize01;
         
@@ -95,19 +95,19 @@ namespace Antlr.Runtime.Fakes {
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream> MatchAnyIIntStream;
         
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, global::Antlr.Runtime.Collections.BitSet, object> MatchIIntStreamInt32BitSet;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, global::Antlr.Runtime.BitSet, object> MatchIIntStreamInt32BitSet;
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, int, int> MemoizeIIntStreamInt32Int32;
         
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.Collections.BitSet, bool> MismatchIsMissingTokenIIntStreamBitSet;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet, bool> MismatchIsMissingTokenIIntStreamBitSet;
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, bool> MismatchIsUnwantedTokenIIntStreamInt32;
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> NumberOfSyntaxErrorsGet;
         
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, global::Antlr.Runtime.Collections.BitSet, object> RecoverFromMismatchedSetIIntStreamRecognitionExceptionBitSet;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, global::Antlr.Runtime.BitSet, object> RecoverFromMismatchedSetIIntStreamRecognitionExceptionBitSet;
         
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, global::Antlr.Runtime.Collections.BitSet, object> RecoverFromMismatchedTokenIIntStreamInt32BitSet;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, global::Antlr.Runtime.BitSet, object> RecoverFromMismatchedTokenIIntStreamInt32BitSet;
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException> RecoverIIntStreamRecognitionException;
         

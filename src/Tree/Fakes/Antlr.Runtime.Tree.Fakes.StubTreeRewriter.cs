@@ -21,9 +21,9 @@ namespace Antlr.Runtime.Tree.Fakes {
         /// </summary>
         public FakesDelegates.Func<IIntStream, int, bool> AlreadyParsedRuleIIntStreamInt32;
 
-        public FakesDelegates.Func<object, Func<IAstRuleReturnScope>, object> ApplyOnceObjectFuncOfIAstRuleReturnScope;
+        public FakesDelegates.Func<object, Antlr.Runtime.Misc.Func<IAstRuleReturnScope>, object> ApplyOnceObjectFuncOfIAstRuleReturnScope;
 
-        public FakesDelegates.Func<object, Func<IAstRuleReturnScope>, object> ApplyRepeatedlyObjectFuncOfIAstRuleReturnScope;
+        public FakesDelegates.Func<object, Antlr.Runtime.Misc.Func<IAstRuleReturnScope>, object> ApplyRepeatedlyObjectFuncOfIAstRuleReturnScope;
 
         public FakesDelegates.Func<int> BacktrackingLevelGet;
 
@@ -178,7 +178,7 @@ namespace Antlr.Runtime.Tree.Fakes {
         }
 
         /// <summary>Sets the stub of TreeRewriter.ApplyOnce(Object t, Func&lt;IAstRuleReturnScope&gt; whichRule)</summary>
-        public override object ApplyOnce(object t, Func<IAstRuleReturnScope> whichRule) {
+        public override object ApplyOnce(object t, Antlr.Runtime.Misc.Func<IAstRuleReturnScope> whichRule) {
             // Every observed member follows one order: notify the observer, then use a test
             // delegate, then the real method if CallBase is set, and last the configured behavior.
             // The observer is told about the call before any of these runs, so it sees calls even
@@ -187,13 +187,13 @@ namespace Antlr.Runtime.Tree.Fakes {
             if (observer != null) {
                 // The delegate passed to the observer is bound to this override, not to the base
                 // method. An observer that replays it goes back through the stub's own dispatch.
-                FakesDelegates.Func<object, Func<IAstRuleReturnScope>, object> d = new FakesDelegates.Func<object, Func<IAstRuleReturnScope>, object>(this.ApplyOnce);
+                FakesDelegates.Func<object, Antlr.Runtime.Misc.Func<IAstRuleReturnScope>, object> d = new FakesDelegates.Func<object, Antlr.Runtime.Misc.Func<IAstRuleReturnScope>, object>(this.ApplyOnce);
                 observer.Enter(typeof(TreeRewriter), d, t, whichRule);
             }
             // The field is copied to a local before the null check. A test that clears the
             // delegate from another thread then cannot cause a null call between the check and the
             // invoke.
-            FakesDelegates.Func<object, Func<IAstRuleReturnScope>, object> baseToStub = ApplyOnceObjectFuncOfIAstRuleReturnScope;
+            FakesDelegates.Func<object, Antlr.Runtime.Misc.Func<IAstRuleReturnScope>, object> baseToStub = ApplyOnceObjectFuncOfIAstRuleReturnScope;
             if (baseToStub != null) {
                 return baseToStub(t, whichRule);
             }
@@ -209,13 +209,13 @@ namespace Antlr.Runtime.Tree.Fakes {
         }
 
         /// <summary>Sets the stub of TreeRewriter.ApplyRepeatedly(Object t, Func&lt;IAstRuleReturnScope&gt; whichRule)</summary>
-        public override object ApplyRepeatedly(object t, Func<IAstRuleReturnScope> whichRule) {
+        public override object ApplyRepeatedly(object t, Antlr.Runtime.Misc.Func<IAstRuleReturnScope> whichRule) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                FakesDelegates.Func<object, Func<IAstRuleReturnScope>, object> d = new FakesDelegates.Func<object, Func<IAstRuleReturnScope>, object>(this.ApplyRepeatedly);
+                FakesDelegates.Func<object, Antlr.Runtime.Misc.Func<IAstRuleReturnScope>, object> d = new FakesDelegates.Func<object, Antlr.Runtime.Misc.Func<IAstRuleReturnScope>, object>(this.ApplyRepeatedly);
                 observer.Enter(typeof(TreeRewriter), d, t, whichRule);
             }
-            FakesDelegates.Func<object, Func<IAstRuleReturnScope>, object> baseToStub = ApplyRepeatedlyObjectFuncOfIAstRuleReturnScope;
+            FakesDelegates.Func<object, Antlr.Runtime.Misc.Func<IAstRuleReturnScope>, object> baseToStub = ApplyRepeatedlyObjectFuncOfIAstRuleReturnScope;
             if (baseToStub != null) {
                 return baseToStub(t, whichRule);
             }
@@ -299,7 +299,7 @@ namespace Antlr.Runtime.Tree.Fakes {
         }
 
         /// <summary>Sets the stub of TreeRewriter.Bottomup()</summary>
-        public override IAstRuleReturnScope Bottomup() {
+        protected override IAstRuleReturnScope Bottomup() {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null) {
                 FakesDelegates.Func<IAstRuleReturnScope> d = new FakesDelegates.Func<IAstRuleReturnScope>(this.Bottomup);
@@ -695,7 +695,7 @@ namespace Antlr.Runtime.Tree.Fakes {
         }
 
         /// <summary>Sets the stub of TreeRewriter.Topdown()</summary>
-        public override IAstRuleReturnScope Topdown() {
+        protected override IAstRuleReturnScope Topdown() {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null) {
                 FakesDelegates.Func<IAstRuleReturnScope> d = new FakesDelegates.Func<IAstRuleReturnScope>(this.Topdown);

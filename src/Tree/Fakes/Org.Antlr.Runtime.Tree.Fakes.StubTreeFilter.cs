@@ -40,11 +40,11 @@ namespace Antlr.Runtime.Tree.Fakes
         }
         
         /// <summary>Sets the stub of TreeFilter.ApplyOnce(Object t, Action whichRule)</summary>
-        public FakesDelegates.Action<object, System.Action> ApplyOnceObjectAction;
+        public FakesDelegates.Action<object, Antlr.Runtime.Misc.Action> ApplyOnceObjectAction;
         
         /// <summary>Sets the stub of TreeFilter.ApplyOnce(Object t, Action whichRule)</summary>
         [DebuggerNonUserCode]
-        public override void ApplyOnce(object t, System.Action whichRule)
+        public override void ApplyOnce(object t, Antlr.Runtime.Misc.Action whichRule)
         {
             // The observer is told of the call before any delegate, base call or behavior runs, so
             // it sees every call, even ones that later throw. The handle passed is this override,
@@ -52,7 +52,7 @@ namespace Antlr.Runtime.Tree.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<object, System.Action> h = new FakesDelegates.Action<object, System.Action>(this.ApplyOnce);
+                FakesDelegates.Action<object, Antlr.Runtime.Misc.Action> h = new FakesDelegates.Action<object, Antlr.Runtime.Misc.Action>(this.ApplyOnce);
                 observer.Enter(typeof(global::Antlr.Runtime.Tree.TreeFilter), h, t, whichRule);
             }
             // A delegate set here takes priority over CallBase. Once a delegate is assigned, the

@@ -85,7 +85,7 @@ namespace Antlr.Runtime.Tree.Fakes {
                 // The shim delegate omits the receiver, so Uncurrify turns it into one that takes
                 // the CommonTreeAdaptor first, the shape the runtime registers. The AllInstances
                 // setters already receive that shape.
-                FakesDelegates.Func<global::Antlr.Runtime.Tree.CommonTreeAdaptor, Antlr.Runtime.IToken, object> uncurried = value.Uncurrify();
+                FakesDelegates.Func<global::Antlr.Runtime.Tree.CommonTreeAdaptor, Antlr.Runtime.IToken, object> uncurried = value.Uncurrify<global::Antlr.Runtime.Tree.CommonTreeAdaptor, Antlr.Runtime.IToken, object>();
                 // Passing this.Instance limits the replacement to the one adaptor this shim wraps
                 // or was bound to. Other instances keep their own behaviour.
                 ShimRuntime.SetShimPublicInstance(uncurried, typeof(global::Antlr.Runtime.Tree.CommonTreeAdaptor), this.Instance, "Create", typeof(object), new Type[] {
@@ -99,7 +99,7 @@ namespace Antlr.Runtime.Tree.Fakes {
         public FakesDelegates.Func<Antlr.Runtime.IToken, Antlr.Runtime.IToken> CreateTokenIToken {
             [ShimMethod("CreateToken", 20)]
             set {
-                FakesDelegates.Func<global::Antlr.Runtime.Tree.CommonTreeAdaptor, Antlr.Runtime.IToken, Antlr.Runtime.IToken> uncurried = value.Uncurrify();
+                FakesDelegates.Func<global::Antlr.Runtime.Tree.CommonTreeAdaptor, Antlr.Runtime.IToken, Antlr.Runtime.IToken> uncurried = value.Uncurrify<global::Antlr.Runtime.Tree.CommonTreeAdaptor, Antlr.Runtime.IToken, Antlr.Runtime.IToken>();
                 // This single IToken entry is what separates this overload from CreateToken(int,
                 // string).
                 ShimRuntime.SetShimPublicInstance(uncurried, typeof(global::Antlr.Runtime.Tree.CommonTreeAdaptor), this.Instance, "CreateToken", typeof(Antlr.Runtime.IToken), new Type[] {
@@ -113,7 +113,7 @@ namespace Antlr.Runtime.Tree.Fakes {
         public FakesDelegates.Func<int, string, Antlr.Runtime.IToken> CreateTokenInt32String {
             [ShimMethod("CreateToken", 20)]
             set {
-                FakesDelegates.Func<global::Antlr.Runtime.Tree.CommonTreeAdaptor, int, string, Antlr.Runtime.IToken> uncurried = value.Uncurrify();
+                FakesDelegates.Func<global::Antlr.Runtime.Tree.CommonTreeAdaptor, int, string, Antlr.Runtime.IToken> uncurried = value.Uncurrify<global::Antlr.Runtime.Tree.CommonTreeAdaptor, int, string, Antlr.Runtime.IToken>();
                 // The Type array picks the overload. CreateToken(int, string) and
                 // CreateToken(IToken) share a name, so this list must match the target's
                 // parameters exactly, or the body attaches to the other overload.
@@ -129,7 +129,7 @@ namespace Antlr.Runtime.Tree.Fakes {
         public FakesDelegates.Func<object, Antlr.Runtime.IToken> GetTokenObject {
             [ShimMethod("GetToken", 20)]
             set {
-                FakesDelegates.Func<global::Antlr.Runtime.Tree.CommonTreeAdaptor, object, Antlr.Runtime.IToken> uncurried = value.Uncurrify();
+                FakesDelegates.Func<global::Antlr.Runtime.Tree.CommonTreeAdaptor, object, Antlr.Runtime.IToken> uncurried = value.Uncurrify<global::Antlr.Runtime.Tree.CommonTreeAdaptor, object, Antlr.Runtime.IToken>();
                 // The single object parameter selects GetToken(object). The body receives the tree
                 // node as that argument.
                 ShimRuntime.SetShimPublicInstance(uncurried, typeof(global::Antlr.Runtime.Tree.CommonTreeAdaptor), this.Instance, "GetToken", typeof(Antlr.Runtime.IToken), new Type[] {

@@ -219,7 +219,7 @@ namespace Antlr.Runtime.Tree.Fakes
 			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken, Object> innerDelegate;
 			if (observer != null)
 			{
-				innerDelegate = base.Create;
+				innerDelegate = this.Create;
 				observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTreeAdaptor), innerDelegate, payload);
 			}
 			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken, Object> behaviorDelegate = this.CreateIToken;
@@ -322,7 +322,7 @@ namespace Antlr.Runtime.Tree.Fakes
 			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken, global::Antlr.Runtime.IToken> innerDelegate;
 			if (observer != null)
 			{
-				innerDelegate = base.CreateToken;
+				innerDelegate = this.CreateToken;
 				observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTreeAdaptor), innerDelegate, fromToken);
 			}
 			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken, global::Antlr.Runtime.IToken> behaviorDelegate = this.CreateTokenIToken;
@@ -341,7 +341,7 @@ namespace Antlr.Runtime.Tree.Fakes
 			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Int32, String, global::Antlr.Runtime.IToken> innerDelegate;
 			if (observer != null)
 			{
-				innerDelegate = base.CreateToken;
+				innerDelegate = this.CreateToken;
 				observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTreeAdaptor), innerDelegate, tokenType, text);
 			}
 			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Int32, System.String, global::Antlr.Runtime.IToken> behaviorDelegate = this.CreateTokenInt32String;
@@ -644,7 +644,7 @@ namespace Antlr.Runtime.Tree.Fakes
 			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Object, global::Antlr.Runtime.IToken> innerDelegate;
 			if (observer != null)
 			{
-				innerDelegate = base.GetToken;
+				innerDelegate = this.GetToken;
 				observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTreeAdaptor), innerDelegate, t);
 			}
 			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Object, global::Antlr.Runtime.IToken> behaviorDelegate = this.GetTokenObject;

@@ -680,7 +680,7 @@ namespace Antlr.Runtime.Tree.Fakes
     }
     
     /// <summary>Sets the stub of CommonErrorNode.Token()</summary>
-    public override global::Antlr.Runtime.IToken Token
+    public new global::Antlr.Runtime.IToken Token
     {
       get
       {

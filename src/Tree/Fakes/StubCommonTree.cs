@@ -564,7 +564,7 @@ namespace Antlr.Runtime.Tree.Fakes {
             }
         }
         
-        public override Antlr.Runtime.IToken Token {
+        public new Antlr.Runtime.IToken Token {
             get {
                 // Token uses the same attach-then-dispatch order as the other stored properties.
                 this.AttachBackingFieldToToken();

@@ -30,7 +30,7 @@ namespace Antlr.Runtime.Tree.Fakes
         private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
         
         /// <summary>Initializes a new instance of Stub of Antlr.Runtime.Tree.TreeVisitorAction</summary>
-        public StubTreeVisitorAction(System.Func<object, object> preAction, System.Func<object, object> postAction) : 
+        public StubTreeVisitorAction(Antlr.Runtime.Misc.Func<object, object> preAction, Antlr.Runtime.Misc.Func<object, object> postAction) : 
                 base(preAction, postAction)
         {
             // The two delegates are handed to the base constructor unchanged; the stub adds no

@@ -2,7 +2,7 @@ namespace Antlr.Runtime.Tree.Fakes
 {
     using Antlr.Runtime;
     using Antlr.Runtime.Tree;
-    using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System.Collections;
     using System.Collections.Generic;
