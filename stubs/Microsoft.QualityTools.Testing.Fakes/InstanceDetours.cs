@@ -9,12 +9,19 @@ namespace Microsoft.QualityTools.Testing.Fakes.Instances
     {
         readonly Dictionary<object, Func<object, object[], object>> perInstance = new Dictionary<object, Func<object, object[], object>>(ReferenceEqualityComparer.Instance);
         Func<object, object[], object> allInstances;
+        Type allInstancesType;
 
-        /// <summary>Sets the detour for <paramref name="instance"/>, or for every object when it is null; a null detour removes it.</summary>
-        public void Set(object instance, Func<object, object[], object> detour)
+        /// <summary>
+        /// Sets the detour for <paramref name="instance"/>, or, when it is null, for every object of
+        /// <paramref name="instanceType"/>; a null detour removes it.
+        /// </summary>
+        public void Set(object instance, Type instanceType, Func<object, object[], object> detour)
         {
             if (instance == null)
+            {
                 this.allInstances = detour;
+                this.allInstancesType = instanceType;
+            }
             else if (detour == null)
                 this.perInstance.Remove(instance);
             else
@@ -27,7 +34,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Instances
             if (instance != null && this.perInstance.TryGetValue(instance, out detour))
                 return true;
             detour = this.allInstances;
-            return detour != null;
+            return detour != null && (instance == null || this.allInstancesType.IsInstanceOfType(instance));
         }
     }
 }

@@ -55,7 +55,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             for (int i = 0; i < map.InterfaceMethods.Length; i++)
             {
                 MethodInfo member = map.InterfaceMethods[i];
-                context.SetDetour(map.TargetMethods[i], instance, (self, arguments) => Call(member, target, arguments));
+                context.SetDetour(map.TargetMethods[i], instance, contract, (self, arguments) => Call(member, target, arguments));
             }
         }
 
@@ -64,12 +64,15 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             ShimsContext context = ShimsContext.Open();
             MethodBase member = FindMember(type, name, flags, returnType, parameterTypes);
             Func<object, object[], object> detour = null;
+            Type instanceType = null;
             if (shim != null)
             {
                 MethodInfo invoke = shim.GetType().GetMethod("Invoke");
                 detour = (self, arguments) => Call(invoke, shim, member.IsStatic ? arguments : new[] { self }.Concat(arguments).ToArray());
+                // An instance delegate serves the objects that its first parameter takes.
+                instanceType = member.IsStatic ? null : invoke.GetParameters()[0].ParameterType;
             }
-            context.SetDetour(member, instance, detour);
+            context.SetDetour(member, instance, instanceType, detour);
         }
 
         static MethodBase FindMember(Type type, string name, BindingFlags flags, Type returnType, Type[] parameterTypes)

@@ -50,14 +50,17 @@ namespace Microsoft.QualityTools.Testing.Fakes
             ShimBehaviors.Reset();
         }
 
-        /// <summary>Routes calls to <paramref name="member"/> on <paramref name="instance"/> (null: on every object) to <paramref name="detour"/> (null: removes it).</summary>
-        internal void SetDetour(MethodBase member, object instance, Func<object, object[], object> detour)
+        /// <summary>
+        /// Routes calls to <paramref name="member"/> on <paramref name="instance"/> (null: on every object of
+        /// <paramref name="instanceType"/>) to <paramref name="detour"/> (null: removes it).
+        /// </summary>
+        internal void SetDetour(MethodBase member, object instance, Type instanceType, Func<object, object[], object> detour)
         {
             member = MethodBase.GetMethodFromHandle(member.MethodHandle, member.DeclaringType.TypeHandle);
             InstanceDetours memberDetours;
             if (!this.detours.TryGetValue(member, out memberDetours))
                 this.detours.Add(member, memberDetours = new InstanceDetours());
-            memberDetours.Set(instance, detour);
+            memberDetours.Set(instance, instanceType, detour);
             this.Patch(member);
         }
 

@@ -59,7 +59,7 @@ namespace Antlr.Runtime.Misc.Fakes
 			{
 				// Uncurrify turns the parameterless delegate into one taking the instance, because
 				// the runtime always passes the receiver as the first argument.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<LookaheadStream<T>>(), typeof(LookaheadStream<T>), this.Instance, "Clear", typeof(void), new Type[] {  });
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<LookaheadStream<T>>(), typeof(FastQueue<T>), this.Instance, "Clear", typeof(void), new Type[] {  });
 			}
 		}
 
@@ -250,7 +250,7 @@ namespace Antlr.Runtime.Misc.Fakes
 				{
 					// Unlike the per-instance Clear, no Uncurrify is needed because the delegate
 					// already has the instance parameter.
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LookaheadStream<T>), null, "Clear", typeof(void), new Type[] {  });
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(FastQueue<T>), null, "Clear", typeof(void), new Type[] {  });
 				}
 			}
 

@@ -122,8 +122,8 @@ namespace Antlr.Runtime.Tree.Fakes
           [ShimMethod(".ctor", (int)(BindingFlags.Instance|BindingFlags.Public))]
           set {
             // Only the type array separates this overload from the two-argument one; a single
-            // Object parameter selects the (Object) constructor, not (ITreeAdaptor, Object).
-            ShimRuntime.SetShimPublicInstance(value, typeof(global::Antlr.Runtime.Tree.TreeIterator), (object)null, ".ctor", typeof(void), new global::System.Type[] { typeof(global::System.Object) });
+            // CommonTree parameter selects the (CommonTree) constructor, not (ITreeAdaptor, Object).
+            ShimRuntime.SetShimPublicInstance(value, typeof(global::Antlr.Runtime.Tree.TreeIterator), (object)null, ".ctor", typeof(void), new global::System.Type[] { typeof(global::Antlr.Runtime.Tree.CommonTree) });
           }
         }
         

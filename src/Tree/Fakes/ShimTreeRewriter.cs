@@ -19,30 +19,30 @@ namespace Antlr.Runtime.Tree.Fakes {
         }
         
         /// <summary>Sets the shim body for ApplyOnce (Object, Func`1&lt;IAstRuleReturnScope&gt;)</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Func<global::Antlr.Runtime.IAstRuleReturnScope>, object> ApplyOnceObjectFuncOfIAstRuleReturnScope {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::Antlr.Runtime.Misc.Func<global::Antlr.Runtime.IAstRuleReturnScope>, object> ApplyOnceObjectFuncOfIAstRuleReturnScope {
             // 20 is BindingFlags Instance (4) | Public (16), matching the SetShimPublicInstance
             // call. ApplyOnce and ApplyRepeatedly share one signature, so only the name string
             // tells them apart.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ApplyOnce", 20)]
             set {
-                // The second parameter is System.Func rather than the Fakes delegate type, because
+                // The second parameter is Antlr.Runtime.Misc.Func rather than the Fakes delegate type, because
                 // the type array must name ApplyOnce's real parameter types: object and
                 // Func<IAstRuleReturnScope>.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Antlr.Runtime.Tree.TreeRewriter, object, global::System.Func<global::Antlr.Runtime.IAstRuleReturnScope>, object>(value), typeof(global::Antlr.Runtime.Tree.TreeRewriter), this.Instance, "ApplyOnce", typeof(object), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Antlr.Runtime.Tree.TreeRewriter, object, global::Antlr.Runtime.Misc.Func<global::Antlr.Runtime.IAstRuleReturnScope>, object>(value), typeof(global::Antlr.Runtime.Tree.TreeRewriter), this.Instance, "ApplyOnce", typeof(object), new global::System.Type[] {
                             typeof(object),
-                            typeof(global::System.Func<global::Antlr.Runtime.IAstRuleReturnScope>)});
+                            typeof(global::Antlr.Runtime.Misc.Func<global::Antlr.Runtime.IAstRuleReturnScope>)});
             }
         }
         
         /// <summary>Sets the shim body for ApplyRepeatedly (Object, Func`1&lt;IAstRuleReturnScope&gt;)</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Func<global::Antlr.Runtime.IAstRuleReturnScope>, object> ApplyRepeatedlyObjectFuncOfIAstRuleReturnScope {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::Antlr.Runtime.Misc.Func<global::Antlr.Runtime.IAstRuleReturnScope>, object> ApplyRepeatedlyObjectFuncOfIAstRuleReturnScope {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ApplyRepeatedly", 20)]
             set {
                 // Apart from the name string "ApplyRepeatedly", this matches ApplyOnce's setter
                 // exactly. Editing that string alone moves the body to the other method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Antlr.Runtime.Tree.TreeRewriter, object, global::System.Func<global::Antlr.Runtime.IAstRuleReturnScope>, object>(value), typeof(global::Antlr.Runtime.Tree.TreeRewriter), this.Instance, "ApplyRepeatedly", typeof(object), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Antlr.Runtime.Tree.TreeRewriter, object, global::Antlr.Runtime.Misc.Func<global::Antlr.Runtime.IAstRuleReturnScope>, object>(value), typeof(global::Antlr.Runtime.Tree.TreeRewriter), this.Instance, "ApplyRepeatedly", typeof(object), new global::System.Type[] {
                             typeof(object),
-                            typeof(global::System.Func<global::Antlr.Runtime.IAstRuleReturnScope>)});
+                            typeof(global::Antlr.Runtime.Misc.Func<global::Antlr.Runtime.IAstRuleReturnScope>)});
             }
         }
         
@@ -71,11 +71,11 @@ namespace Antlr.Runtime.Tree.Fakes {
         
         /// <summary>Sets the shim body for Bottomup ()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IAstRuleReturnScope> Bottomup {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Bottomup", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Bottomup", 36)]
             set {
                 // Bottomup returns IAstRuleReturnScope, so that type is passed as the return type
                 // here, not object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Antlr.Runtime.Tree.TreeRewriter, global::Antlr.Runtime.IAstRuleReturnScope>(value), typeof(global::Antlr.Runtime.Tree.TreeRewriter), this.Instance, "Bottomup", typeof(global::Antlr.Runtime.IAstRuleReturnScope), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Antlr.Runtime.Tree.TreeRewriter, global::Antlr.Runtime.IAstRuleReturnScope>(value), typeof(global::Antlr.Runtime.Tree.TreeRewriter), this.Instance, "Bottomup", typeof(global::Antlr.Runtime.IAstRuleReturnScope), new global::System.Type[0]);
             }
         }
         
@@ -144,55 +144,55 @@ namespace Antlr.Runtime.Tree.Fakes {
         
         /// <summary>Sets the shim body for Topdown ()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IAstRuleReturnScope> Topdown {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Topdown", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Topdown", 36)]
             set {
                 // Topdown has the same shape as Bottomup, with no parameters and an
                 // IAstRuleReturnScope result. Only the name string separates the two.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Antlr.Runtime.Tree.TreeRewriter, global::Antlr.Runtime.IAstRuleReturnScope>(value), typeof(global::Antlr.Runtime.Tree.TreeRewriter), this.Instance, "Topdown", typeof(global::Antlr.Runtime.IAstRuleReturnScope), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Antlr.Runtime.Tree.TreeRewriter, global::Antlr.Runtime.IAstRuleReturnScope>(value), typeof(global::Antlr.Runtime.Tree.TreeRewriter), this.Instance, "Topdown", typeof(global::Antlr.Runtime.IAstRuleReturnScope), new global::System.Type[0]);
             }
         }
         
-        /// <summary>Sets the shim body for &lt;Downup&gt;b__4 (Object)</summary>
+        /// <summary>Sets the shim body for &lt;Downup&gt;b__10_0 (Object)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> _Downupb__4Object {
             // The name is matched character for character, angle brackets included. 36 marks it as
             // a non-public instance member.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<Downup>b__4", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<Downup>b__10_0", 36)]
             set {
                 // This member is non-public, so it is set through SetShimNonPublicInstance. The
                 // one-entry type array must match its single object parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Antlr.Runtime.Tree.TreeRewriter, object, object>(value), typeof(global::Antlr.Runtime.Tree.TreeRewriter), this.Instance, "<Downup>b__4", typeof(object), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Antlr.Runtime.Tree.TreeRewriter, object, object>(value), typeof(global::Antlr.Runtime.Tree.TreeRewriter), this.Instance, "<Downup>b__10_0", typeof(object), new global::System.Type[] {
                             typeof(object)});
             }
         }
         
-        /// <summary>Sets the shim body for &lt;Downup&gt;b__5 (Object)</summary>
+        /// <summary>Sets the shim body for &lt;Downup&gt;b__10_1 (Object)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> _Downupb__5Object {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<Downup>b__5", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<Downup>b__10_1", 36)]
             set {
-                // The same rules apply as for "<Downup>b__4": exact name, non-public flags and one
+                // The same rules apply as for "<Downup>b__10_0": exact name, non-public flags and one
                 // object parameter. Only the trailing digit differs.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Antlr.Runtime.Tree.TreeRewriter, object, object>(value), typeof(global::Antlr.Runtime.Tree.TreeRewriter), this.Instance, "<Downup>b__5", typeof(object), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Antlr.Runtime.Tree.TreeRewriter, object, object>(value), typeof(global::Antlr.Runtime.Tree.TreeRewriter), this.Instance, "<Downup>b__10_1", typeof(object), new global::System.Type[] {
                             typeof(object)});
             }
         }
         
-        /// <summary>Sets the shim body for &lt;.ctor&gt;b__0 ()</summary>
+        /// <summary>Sets the shim body for &lt;.ctor&gt;b__6_0 ()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IAstRuleReturnScope> _ctorb__0 {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<.ctor>b__0", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<.ctor>b__6_0", 36)]
             set {
                 // This member takes no arguments and returns IAstRuleReturnScope, so it is
                 // registered with an empty type array and that return type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Antlr.Runtime.Tree.TreeRewriter, global::Antlr.Runtime.IAstRuleReturnScope>(value), typeof(global::Antlr.Runtime.Tree.TreeRewriter), this.Instance, "<.ctor>b__0", typeof(global::Antlr.Runtime.IAstRuleReturnScope), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Antlr.Runtime.Tree.TreeRewriter, global::Antlr.Runtime.IAstRuleReturnScope>(value), typeof(global::Antlr.Runtime.Tree.TreeRewriter), this.Instance, "<.ctor>b__6_0", typeof(global::Antlr.Runtime.IAstRuleReturnScope), new global::System.Type[0]);
             }
         }
         
-        /// <summary>Sets the shim body for &lt;.ctor&gt;b__1 ()</summary>
+        /// <summary>Sets the shim body for &lt;.ctor&gt;b__6_1 ()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IAstRuleReturnScope> _ctorb__1 {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<.ctor>b__1", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<.ctor>b__6_1", 36)]
             set {
-                // This matches the "<.ctor>b__0" setter except for the name string, which alone
+                // This matches the "<.ctor>b__6_0" setter except for the name string, which alone
                 // decides which member is replaced.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Antlr.Runtime.Tree.TreeRewriter, global::Antlr.Runtime.IAstRuleReturnScope>(value), typeof(global::Antlr.Runtime.Tree.TreeRewriter), this.Instance, "<.ctor>b__1", typeof(global::Antlr.Runtime.IAstRuleReturnScope), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Antlr.Runtime.Tree.TreeRewriter, global::Antlr.Runtime.IAstRuleReturnScope>(value), typeof(global::Antlr.Runtime.Tree.TreeRewriter), this.Instance, "<.ctor>b__6_1", typeof(global::Antlr.Runtime.IAstRuleReturnScope), new global::System.Type[0]);
             }
         }
         
@@ -200,7 +200,7 @@ namespace Antlr.Runtime.Tree.Fakes {
         public static class AllInstances {
 
             /// <summary>Sets the shim body for ApplyOnce (Object, Func`1&lt;IAstRuleReturnScope&gt;)</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.Tree.TreeRewriter, object, global::System.Func<global::Antlr.Runtime.IAstRuleReturnScope>, object> ApplyOnceObjectFuncOfIAstRuleReturnScope {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.Tree.TreeRewriter, object, global::Antlr.Runtime.Misc.Func<global::Antlr.Runtime.IAstRuleReturnScope>, object> ApplyOnceObjectFuncOfIAstRuleReturnScope {
                 // The flags and name must stay identical to the per-instance ApplyOnce setter,
                 // since both address the same method.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ApplyOnce", 20)]
@@ -209,27 +209,27 @@ namespace Antlr.Runtime.Tree.Fakes {
                     // the instance as its first argument instead of through Uncurrify.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Antlr.Runtime.Tree.TreeRewriter), null, "ApplyOnce", typeof(object), new global::System.Type[] {
                                 typeof(object),
-                                typeof(global::System.Func<global::Antlr.Runtime.IAstRuleReturnScope>)});
+                                typeof(global::Antlr.Runtime.Misc.Func<global::Antlr.Runtime.IAstRuleReturnScope>)});
                 }
             }
             
             /// <summary>Sets the shim body for ApplyRepeatedly (Object, Func`1&lt;IAstRuleReturnScope&gt;)</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.Tree.TreeRewriter, object, global::System.Func<global::Antlr.Runtime.IAstRuleReturnScope>, object> ApplyRepeatedlyObjectFuncOfIAstRuleReturnScope {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.Tree.TreeRewriter, object, global::Antlr.Runtime.Misc.Func<global::Antlr.Runtime.IAstRuleReturnScope>, object> ApplyRepeatedlyObjectFuncOfIAstRuleReturnScope {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ApplyRepeatedly", 20)]
                 set {
                     // As with the per-instance setter, only "ApplyRepeatedly" distinguishes this
                     // registration from ApplyOnce.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Antlr.Runtime.Tree.TreeRewriter), null, "ApplyRepeatedly", typeof(object), new global::System.Type[] {
                                 typeof(object),
-                                typeof(global::System.Func<global::Antlr.Runtime.IAstRuleReturnScope>)});
+                                typeof(global::Antlr.Runtime.Misc.Func<global::Antlr.Runtime.IAstRuleReturnScope>)});
                 }
             }
             
             /// <summary>Sets the shim body for Bottomup ()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.Tree.TreeRewriter, global::Antlr.Runtime.IAstRuleReturnScope> Bottomup {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Bottomup", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Bottomup", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Antlr.Runtime.Tree.TreeRewriter), null, "Bottomup", typeof(global::Antlr.Runtime.IAstRuleReturnScope), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Antlr.Runtime.Tree.TreeRewriter), null, "Bottomup", typeof(global::Antlr.Runtime.IAstRuleReturnScope), new global::System.Type[0]);
                 }
             }
             
@@ -270,47 +270,47 @@ namespace Antlr.Runtime.Tree.Fakes {
             
             /// <summary>Sets the shim body for Topdown ()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.Tree.TreeRewriter, global::Antlr.Runtime.IAstRuleReturnScope> Topdown {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Topdown", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Topdown", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Antlr.Runtime.Tree.TreeRewriter), null, "Topdown", typeof(global::Antlr.Runtime.IAstRuleReturnScope), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Antlr.Runtime.Tree.TreeRewriter), null, "Topdown", typeof(global::Antlr.Runtime.IAstRuleReturnScope), new global::System.Type[0]);
                 }
             }
             
-            /// <summary>Sets the shim body for &lt;Downup&gt;b__4 (Object)</summary>
+            /// <summary>Sets the shim body for &lt;Downup&gt;b__10_0 (Object)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.Tree.TreeRewriter, object, object> _Downupb__4Object {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<Downup>b__4", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<Downup>b__10_0", 36)]
                 set {
                     // This uses the non-public call with a null target, so the named member is
                     // replaced on every TreeRewriter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Antlr.Runtime.Tree.TreeRewriter), null, "<Downup>b__4", typeof(object), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Antlr.Runtime.Tree.TreeRewriter), null, "<Downup>b__10_0", typeof(object), new global::System.Type[] {
                                 typeof(object)});
                 }
             }
             
-            /// <summary>Sets the shim body for &lt;Downup&gt;b__5 (Object)</summary>
+            /// <summary>Sets the shim body for &lt;Downup&gt;b__10_1 (Object)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.Tree.TreeRewriter, object, object> _Downupb__5Object {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<Downup>b__5", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<Downup>b__10_1", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Antlr.Runtime.Tree.TreeRewriter), null, "<Downup>b__5", typeof(object), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Antlr.Runtime.Tree.TreeRewriter), null, "<Downup>b__10_1", typeof(object), new global::System.Type[] {
                                 typeof(object)});
                 }
             }
             
-            /// <summary>Sets the shim body for &lt;.ctor&gt;b__0 ()</summary>
+            /// <summary>Sets the shim body for &lt;.ctor&gt;b__6_0 ()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.Tree.TreeRewriter, global::Antlr.Runtime.IAstRuleReturnScope> _ctorb__0 {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<.ctor>b__0", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<.ctor>b__6_0", 36)]
                 set {
                     // The type array is empty because the member takes no arguments.
                     // IAstRuleReturnScope must stay as the return type for the lookup to match.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Antlr.Runtime.Tree.TreeRewriter), null, "<.ctor>b__0", typeof(global::Antlr.Runtime.IAstRuleReturnScope), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Antlr.Runtime.Tree.TreeRewriter), null, "<.ctor>b__6_0", typeof(global::Antlr.Runtime.IAstRuleReturnScope), new global::System.Type[0]);
                 }
             }
             
-            /// <summary>Sets the shim body for &lt;.ctor&gt;b__1 ()</summary>
+            /// <summary>Sets the shim body for &lt;.ctor&gt;b__6_1 ()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.Tree.TreeRewriter, global::Antlr.Runtime.IAstRuleReturnScope> _ctorb__1 {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<.ctor>b__1", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<.ctor>b__6_1", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Antlr.Runtime.Tree.TreeRewriter), null, "<.ctor>b__1", typeof(global::Antlr.Runtime.IAstRuleReturnScope), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Antlr.Runtime.Tree.TreeRewriter), null, "<.ctor>b__6_1", typeof(global::Antlr.Runtime.IAstRuleReturnScope), new global::System.Type[0]);
                 }
             }
         }

@@ -88,17 +88,17 @@ namespace Antlr.Runtime.Tree.Fakes
         }
         
         /// <summary>
-        /// Sets the shim behavior for the Antlr.Runtime.Tree.TreeVisitor.Visit(System.Object,System.Func&lt;System.Object,System.Object&gt;,System.Func&lt;System.Object,System.Object&gt;) method of the shimmed instance.
+        /// Sets the shim behavior for the Antlr.Runtime.Tree.TreeVisitor.Visit(System.Object,Antlr.Runtime.Misc.Func&lt;System.Object,System.Object&gt;,Antlr.Runtime.Misc.Func&lt;System.Object,System.Object&gt;) method of the shimmed instance.
         /// </summary>
-        public FakesDelegates.Func<object, System.Func<object, object>, System.Func<object, object>, object> VisitObjectFuncOfObjectObjectFuncOfObjectObject {
+        public FakesDelegates.Func<object, Antlr.Runtime.Misc.Func<object, object>, Antlr.Runtime.Misc.Func<object, object>, object> VisitObjectFuncOfObjectObjectFuncOfObjectObject {
             [ShimMethod("Visit", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // The two Visit overloads share a name, so these three parameter types select the
                 // overload taking pre and post functions. They must stay in this order.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TreeVisitor, object, System.Func<object, object>, System.Func<object, object>, object>(), typeof(TreeVisitor), Instance, "Visit", typeof(object), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TreeVisitor, object, Antlr.Runtime.Misc.Func<object, object>, Antlr.Runtime.Misc.Func<object, object>, object>(), typeof(TreeVisitor), Instance, "Visit", typeof(object), new Type[] {
                             typeof(object),
-                            typeof(System.Func<object, object>),
-                            typeof(System.Func<object, object>)});
+                            typeof(Antlr.Runtime.Misc.Func<object, object>),
+                            typeof(Antlr.Runtime.Misc.Func<object, object>)});
             }
         }
         
@@ -124,17 +124,17 @@ namespace Antlr.Runtime.Tree.Fakes
         public static class AllInstances {
             
             /// <summary>
-            /// Sets the shim behavior for the Antlr.Runtime.Tree.TreeVisitor.Visit(System.Object,System.Func&lt;System.Object,System.Object&gt;,System.Func&lt;System.Object,System.Object&gt;) method for all instances of the shimmed type within the current shims context.
+            /// Sets the shim behavior for the Antlr.Runtime.Tree.TreeVisitor.Visit(System.Object,Antlr.Runtime.Misc.Func&lt;System.Object,System.Object&gt;,Antlr.Runtime.Misc.Func&lt;System.Object,System.Object&gt;) method for all instances of the shimmed type within the current shims context.
             /// </summary>
-            public static FakesDelegates.Func<TreeVisitor, object, System.Func<object, object>, System.Func<object, object>, object> VisitObjectFuncOfObjectObjectFuncOfObjectObject {
+            public static FakesDelegates.Func<TreeVisitor, object, Antlr.Runtime.Misc.Func<object, object>, Antlr.Runtime.Misc.Func<object, object>, object> VisitObjectFuncOfObjectObjectFuncOfObjectObject {
                 [ShimMethod("Visit", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // A null instance applies this to every TreeVisitor in the current shims
                     // context, and the delegate gets the visitor itself as its first argument.
                     ShimRuntime.SetShimPublicInstance(value, typeof(TreeVisitor), null, "Visit", typeof(object), new Type[] {
                                 typeof(object),
-                                typeof(System.Func<object, object>),
-                                typeof(System.Func<object, object>)});
+                                typeof(Antlr.Runtime.Misc.Func<object, object>),
+                                typeof(Antlr.Runtime.Misc.Func<object, object>)});
                 }
             }
             

@@ -75,16 +75,16 @@ namespace Antlr.Runtime.Tree.Fakes
         }
         
         /// <summary>
-        /// Sets the shim behavior for the Antlr.Runtime.Tree.TreeVisitorAction.#ctor(System.Func&lt;System.Object,System.Object&gt;,System.Func&lt;System.Object,System.Object&gt;) constructor for all instances of the shimmed type within the current shims context.
+        /// Sets the shim behavior for the Antlr.Runtime.Tree.TreeVisitorAction.#ctor(Antlr.Runtime.Misc.Func&lt;System.Object,System.Object&gt;,Antlr.Runtime.Misc.Func&lt;System.Object,System.Object&gt;) constructor for all instances of the shimmed type within the current shims context.
         /// </summary>
-        public static FakesDelegates.Action<TreeVisitorAction, System.Func<object, object>, System.Func<object, object>> ConstructorFuncOfObjectObjectFuncOfObjectObject {
+        public static FakesDelegates.Action<TreeVisitorAction, Antlr.Runtime.Misc.Func<object, object>, Antlr.Runtime.Misc.Func<object, object>> ConstructorFuncOfObjectObjectFuncOfObjectObject {
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // The constructor takes the pre and post functions in that order. The delegate
                 // receives the new action first, then both functions.
                 ShimRuntime.SetShimPublicInstance(value, typeof(TreeVisitorAction), null, ".ctor", typeof(void), new Type[] {
-                            typeof(System.Func<object, object>),
-                            typeof(System.Func<object, object>)});
+                            typeof(Antlr.Runtime.Misc.Func<object, object>),
+                            typeof(Antlr.Runtime.Misc.Func<object, object>)});
             }
         }
         
