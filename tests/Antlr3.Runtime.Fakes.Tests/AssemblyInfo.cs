@@ -1,0 +1,2 @@
+// Shims detour process-wide, so the tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
