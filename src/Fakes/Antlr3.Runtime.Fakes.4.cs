@@ -478,5 +478,24 @@ namespace Antlr.Runtime.Fakes {
                 }
             }
         }
+
+        protected override void ExtractInformationFromTreeNodeStream(global::Antlr.Runtime.Tree.ITreeNodeStream input) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.Tree.ITreeNodeStream> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.Tree.ITreeNodeStream>(this.ExtractInformationFromTreeNodeStream);
+                observer.Enter(typeof(global::Antlr.Runtime.RecognitionException), callback, input);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.Tree.ITreeNodeStream> hook = this.ExtractInformationFromTreeNodeStreamITreeNodeStream;
+            if (hook != null) {
+                hook(input);
+                return;
+            }
+            if (this.___callBase) {
+                base.ExtractInformationFromTreeNodeStream(input);
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubMissingTokenException>(this, "ExtractInformationFromTreeNodeStream");
+        }
     }
 }

@@ -328,5 +328,197 @@ namespace Antlr.Runtime.Fakes
             // stream contents or object.ToString.
             return behavior.Result<global::Antlr.Runtime.Fakes.StubANTLRFileStream, string>(this, "ToString");
         }
+
+        /// <summary>Sets the stub of ANTLRStringStream.Consume()</summary>
+        public override void Consume() {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Consume);
+                observer.Enter(typeof(global::Antlr.Runtime.ANTLRStringStream), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Consume01;
+            if (hook != null) {
+                hook();
+                return;
+            }
+            if (this.___callBase) {
+                base.Consume();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubANTLRFileStream>(this, "Consume");
+        }
+
+        /// <summary>Sets the stub of ANTLRStringStream.LA(Int32 i)</summary>
+        public override int LA(int i) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int>(this.LA);
+                observer.Enter(typeof(global::Antlr.Runtime.ANTLRStringStream), callback, i);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> hook = this.LAInt32;
+            if (hook != null) {
+                return hook(i);
+            }
+            if (this.___callBase) {
+                return base.LA(i);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubANTLRFileStream, int>(this, "LA");
+        }
+
+        /// <summary>Sets the stub of ANTLRStringStream.LT(Int32 i)</summary>
+        public override int LT(int i) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int>(this.LT);
+                observer.Enter(typeof(global::Antlr.Runtime.ANTLRStringStream), callback, i);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> hook = this.LTInt32;
+            if (hook != null) {
+                return hook(i);
+            }
+            if (this.___callBase) {
+                return base.LT(i);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubANTLRFileStream, int>(this, "LT");
+        }
+
+        /// <summary>Sets the stub of ANTLRStringStream.Mark()</summary>
+        public override int Mark() {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.Mark);
+                observer.Enter(typeof(global::Antlr.Runtime.ANTLRStringStream), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> hook = this.Mark01;
+            if (hook != null) {
+                return hook();
+            }
+            if (this.___callBase) {
+                return base.Mark();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubANTLRFileStream, int>(this, "Mark");
+        }
+
+        /// <summary>Sets the stub of ANTLRStringStream.Release(Int32 marker)</summary>
+        public override void Release(int marker) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Release);
+                observer.Enter(typeof(global::Antlr.Runtime.ANTLRStringStream), callback, marker);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.ReleaseInt32;
+            if (hook != null) {
+                hook(marker);
+                return;
+            }
+            if (this.___callBase) {
+                base.Release(marker);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubANTLRFileStream>(this, "Release");
+        }
+
+        /// <summary>Sets the stub of ANTLRStringStream.Reset()</summary>
+        public override void Reset() {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Reset);
+                observer.Enter(typeof(global::Antlr.Runtime.ANTLRStringStream), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Reset01;
+            if (hook != null) {
+                hook();
+                return;
+            }
+            if (this.___callBase) {
+                base.Reset();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubANTLRFileStream>(this, "Reset");
+        }
+
+        /// <summary>Sets the stub of ANTLRStringStream.Rewind()</summary>
+        public override void Rewind() {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Rewind);
+                observer.Enter(typeof(global::Antlr.Runtime.ANTLRStringStream), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Rewind01;
+            if (hook != null) {
+                hook();
+                return;
+            }
+            if (this.___callBase) {
+                base.Rewind();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubANTLRFileStream>(this, "Rewind");
+        }
+
+        /// <summary>Sets the stub of ANTLRStringStream.Rewind(Int32 m)</summary>
+        public override void Rewind(int m) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Rewind);
+                observer.Enter(typeof(global::Antlr.Runtime.ANTLRStringStream), callback, m);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.RewindInt32;
+            if (hook != null) {
+                hook(m);
+                return;
+            }
+            if (this.___callBase) {
+                base.Rewind(m);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubANTLRFileStream>(this, "Rewind");
+        }
+
+        /// <summary>Sets the stub of ANTLRStringStream.Seek(Int32 index)</summary>
+        public override void Seek(int index) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Seek);
+                observer.Enter(typeof(global::Antlr.Runtime.ANTLRStringStream), callback, index);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.SeekInt32;
+            if (hook != null) {
+                hook(index);
+                return;
+            }
+            if (this.___callBase) {
+                base.Seek(index);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubANTLRFileStream>(this, "Seek");
+        }
+
+        /// <summary>Sets the stub of ANTLRStringStream.Substring(Int32 start, Int32 length)</summary>
+        public override string Substring(int start, int length) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, string> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, string>(this.Substring);
+                observer.Enter(typeof(global::Antlr.Runtime.ANTLRStringStream), callback, start, length);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, string> hook = this.SubstringInt32Int32;
+            if (hook != null) {
+                return hook(start, length);
+            }
+            if (this.___callBase) {
+                return base.Substring(start, length);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubANTLRFileStream, string>(this, "Substring");
+        }
     }
 }

@@ -612,5 +612,509 @@ namespace Antlr.Runtime.Fakes
                 behavior.VoidResult<StubCommonTokenStream>(this, "set_TokenSource");
             }
         }
+
+        /// <summary>Sets the stub of CommonTokenStream.Consume()</summary>
+        public override void Consume()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Consume);
+                observer.Enter(typeof(global::Antlr.Runtime.CommonTokenStream), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Consume01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Consume();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubCommonTokenStream>(this, "Consume");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.Fetch(Int32 n)</summary>
+        protected override void Fetch(int n)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Fetch);
+                observer.Enter(typeof(global::Antlr.Runtime.BufferedTokenStream), callback, n);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.FetchInt32;
+            if (hook != null)
+            {
+                hook(n);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Fetch(n);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubCommonTokenStream>(this, "Fetch");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.Fill()</summary>
+        public override void Fill()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Fill);
+                observer.Enter(typeof(global::Antlr.Runtime.BufferedTokenStream), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Fill01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Fill();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubCommonTokenStream>(this, "Fill");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.Get(Int32 i)</summary>
+        public override global::Antlr.Runtime.IToken Get(int i)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.IToken> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.IToken>(this.Get);
+                observer.Enter(typeof(global::Antlr.Runtime.BufferedTokenStream), callback, i);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.IToken> hook = this.GetInt32;
+            if (hook != null)
+            {
+                return hook(i);
+            }
+            if (this.___callBase)
+            {
+                return base.Get(i);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTokenStream, global::Antlr.Runtime.IToken>(this, "Get");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.GetTokens()</summary>
+        public override global::System.Collections.Generic.List<global::Antlr.Runtime.IToken> GetTokens()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>>(this.GetTokens);
+                observer.Enter(typeof(global::Antlr.Runtime.BufferedTokenStream), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>> hook = this.GetTokens01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.GetTokens();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTokenStream, global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>>(this, "GetTokens");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.GetTokens(Int32 start, Int32 stop)</summary>
+        public override global::System.Collections.Generic.List<global::Antlr.Runtime.IToken> GetTokens(int start, int stop)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>>(this.GetTokens);
+                observer.Enter(typeof(global::Antlr.Runtime.BufferedTokenStream), callback, start, stop);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>> hook = this.GetTokensInt32Int32;
+            if (hook != null)
+            {
+                return hook(start, stop);
+            }
+            if (this.___callBase)
+            {
+                return base.GetTokens(start, stop);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTokenStream, global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>>(this, "GetTokens");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.GetTokens(Int32 start, Int32 stop, BitSet types)</summary>
+        public override global::System.Collections.Generic.List<global::Antlr.Runtime.IToken> GetTokens(int start, int stop, global::Antlr.Runtime.BitSet types)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::Antlr.Runtime.BitSet, global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::Antlr.Runtime.BitSet, global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>>(this.GetTokens);
+                observer.Enter(typeof(global::Antlr.Runtime.BufferedTokenStream), callback, start, stop, types);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::Antlr.Runtime.BitSet, global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>> hook = this.GetTokensInt32Int32BitSet;
+            if (hook != null)
+            {
+                return hook(start, stop, types);
+            }
+            if (this.___callBase)
+            {
+                return base.GetTokens(start, stop, types);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTokenStream, global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>>(this, "GetTokens");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.GetTokens(Int32 start, Int32 stop, IEnumerable types)</summary>
+        public override global::System.Collections.Generic.List<global::Antlr.Runtime.IToken> GetTokens(int start, int stop, global::System.Collections.Generic.IEnumerable<int> types)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::System.Collections.Generic.IEnumerable<int>, global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::System.Collections.Generic.IEnumerable<int>, global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>>(this.GetTokens);
+                observer.Enter(typeof(global::Antlr.Runtime.BufferedTokenStream), callback, start, stop, types);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::System.Collections.Generic.IEnumerable<int>, global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>> hook = this.GetTokensInt32Int32IEnumerableOfInt32;
+            if (hook != null)
+            {
+                return hook(start, stop, types);
+            }
+            if (this.___callBase)
+            {
+                return base.GetTokens(start, stop, types);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTokenStream, global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>>(this, "GetTokens");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.GetTokens(Int32 start, Int32 stop, Int32 ttype)</summary>
+        public override global::System.Collections.Generic.List<global::Antlr.Runtime.IToken> GetTokens(int start, int stop, int ttype)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, int, global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, int, global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>>(this.GetTokens);
+                observer.Enter(typeof(global::Antlr.Runtime.BufferedTokenStream), callback, start, stop, ttype);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, int, global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>> hook = this.GetTokensInt32Int32Int32;
+            if (hook != null)
+            {
+                return hook(start, stop, ttype);
+            }
+            if (this.___callBase)
+            {
+                return base.GetTokens(start, stop, ttype);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTokenStream, global::System.Collections.Generic.List<global::Antlr.Runtime.IToken>>(this, "GetTokens");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.LA(Int32 i)</summary>
+        public override int LA(int i)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int>(this.LA);
+                observer.Enter(typeof(global::Antlr.Runtime.BufferedTokenStream), callback, i);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> hook = this.LAInt32;
+            if (hook != null)
+            {
+                return hook(i);
+            }
+            if (this.___callBase)
+            {
+                return base.LA(i);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTokenStream, int>(this, "LA");
+        }
+
+        /// <summary>Sets the stub of CommonTokenStream.LB(Int32 k)</summary>
+        protected override global::Antlr.Runtime.IToken LB(int k)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.IToken> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.IToken>(this.LB);
+                observer.Enter(typeof(global::Antlr.Runtime.CommonTokenStream), callback, k);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.IToken> hook = this.LBInt32;
+            if (hook != null)
+            {
+                return hook(k);
+            }
+            if (this.___callBase)
+            {
+                return base.LB(k);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTokenStream, global::Antlr.Runtime.IToken>(this, "LB");
+        }
+
+        /// <summary>Sets the stub of CommonTokenStream.LT(Int32 k)</summary>
+        public override global::Antlr.Runtime.IToken LT(int k)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.IToken> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.IToken>(this.LT);
+                observer.Enter(typeof(global::Antlr.Runtime.CommonTokenStream), callback, k);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.IToken> hook = this.LTInt32;
+            if (hook != null)
+            {
+                return hook(k);
+            }
+            if (this.___callBase)
+            {
+                return base.LT(k);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTokenStream, global::Antlr.Runtime.IToken>(this, "LT");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.Mark()</summary>
+        public override int Mark()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.Mark);
+                observer.Enter(typeof(global::Antlr.Runtime.BufferedTokenStream), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> hook = this.Mark01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.Mark();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTokenStream, int>(this, "Mark");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.Release(Int32 marker)</summary>
+        public override void Release(int marker)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Release);
+                observer.Enter(typeof(global::Antlr.Runtime.BufferedTokenStream), callback, marker);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.ReleaseInt32;
+            if (hook != null)
+            {
+                hook(marker);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Release(marker);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubCommonTokenStream>(this, "Release");
+        }
+
+        /// <summary>Sets the stub of CommonTokenStream.Reset()</summary>
+        public override void Reset()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Reset);
+                observer.Enter(typeof(global::Antlr.Runtime.CommonTokenStream), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Reset01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Reset();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubCommonTokenStream>(this, "Reset");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.Rewind()</summary>
+        public override void Rewind()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Rewind);
+                observer.Enter(typeof(global::Antlr.Runtime.BufferedTokenStream), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Rewind01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Rewind();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubCommonTokenStream>(this, "Rewind");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.Rewind(Int32 marker)</summary>
+        public override void Rewind(int marker)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Rewind);
+                observer.Enter(typeof(global::Antlr.Runtime.BufferedTokenStream), callback, marker);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.RewindInt32;
+            if (hook != null)
+            {
+                hook(marker);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Rewind(marker);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubCommonTokenStream>(this, "Rewind");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.Seek(Int32 index)</summary>
+        public override void Seek(int index)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Seek);
+                observer.Enter(typeof(global::Antlr.Runtime.BufferedTokenStream), callback, index);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.SeekInt32;
+            if (hook != null)
+            {
+                hook(index);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Seek(index);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubCommonTokenStream>(this, "Seek");
+        }
+
+        /// <summary>Sets the stub of CommonTokenStream.Setup()</summary>
+        protected override void Setup()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Setup);
+                observer.Enter(typeof(global::Antlr.Runtime.CommonTokenStream), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Setup01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Setup();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubCommonTokenStream>(this, "Setup");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.Sync(Int32 i)</summary>
+        protected override void Sync(int i)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Sync);
+                observer.Enter(typeof(global::Antlr.Runtime.BufferedTokenStream), callback, i);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.SyncInt32;
+            if (hook != null)
+            {
+                hook(i);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Sync(i);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubCommonTokenStream>(this, "Sync");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.ToString(IToken start, IToken stop)</summary>
+        public override string ToString(global::Antlr.Runtime.IToken start, global::Antlr.Runtime.IToken stop)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken, global::Antlr.Runtime.IToken, string> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken, global::Antlr.Runtime.IToken, string>(this.ToString);
+                observer.Enter(typeof(global::Antlr.Runtime.BufferedTokenStream), callback, start, stop);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken, global::Antlr.Runtime.IToken, string> hook = this.ToStringITokenIToken;
+            if (hook != null)
+            {
+                return hook(start, stop);
+            }
+            if (this.___callBase)
+            {
+                return base.ToString(start, stop);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTokenStream, string>(this, "ToString");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.ToString(Int32 start, Int32 stop)</summary>
+        public override string ToString(int start, int stop)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, string> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, string>(this.ToString);
+                observer.Enter(typeof(global::Antlr.Runtime.BufferedTokenStream), callback, start, stop);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, string> hook = this.ToStringInt32Int32;
+            if (hook != null)
+            {
+                return hook(start, stop);
+            }
+            if (this.___callBase)
+            {
+                return base.ToString(start, stop);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTokenStream, string>(this, "ToString");
+        }
     }
 }

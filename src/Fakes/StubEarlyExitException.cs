@@ -486,5 +486,29 @@ namespace Antlr.Runtime.Fakes
 
         /// <summary>Field for storing backing field behavior</summary>
         private IStubObserver ___instanceObserver;
+
+        /// <summary>Sets the stub of RecognitionException.ExtractInformationFromTreeNodeStream(ITreeNodeStream input)</summary>
+        protected override void ExtractInformationFromTreeNodeStream(ITreeNodeStream input)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<ITreeNodeStream> callback = new FakesDelegates.Action<ITreeNodeStream>(this.ExtractInformationFromTreeNodeStream);
+                observer.Enter(typeof(RecognitionException), callback, input);
+            }
+            FakesDelegates.Action<ITreeNodeStream> hook = this.ExtractInformationFromTreeNodeStreamITreeNodeStream;
+            if (hook != null)
+            {
+                hook(input);
+                return;
+            }
+            if (this.CallBase)
+            {
+                base.ExtractInformationFromTreeNodeStream(input);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubEarlyExitException>(this, "ExtractInformationFromTreeNodeStream");
+        }
     }
 }

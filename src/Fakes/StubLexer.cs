@@ -1496,5 +1496,667 @@ namespace Antlr.Runtime.Fakes
             /// Read only by the three-argument TraceOut.
             /// </summary>
             public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, System.Int32, System.Object> TraceOutStringInt32Object;
+
+            /// <summary>Sets the stub of BaseRecognizer.AlreadyParsedRule(IIntStream input, Int32 ruleIndex)</summary>
+            public override System.Boolean AlreadyParsedRule(global::Antlr.Runtime.IIntStream input, System.Int32 ruleIndex)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, System.Int32, System.Boolean> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, System.Int32, System.Boolean>(this.AlreadyParsedRule);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, ruleIndex);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, System.Int32, System.Boolean> hook = this.AlreadyParsedRuleIIntStreamInt32;
+                if (hook != null)
+                {
+                    return hook(input, ruleIndex);
+                }
+                if (this.___callBase)
+                {
+                    return base.AlreadyParsedRule(input, ruleIndex);
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLexer, System.Boolean>(this, "AlreadyParsedRule");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.BeginResync()</summary>
+            public override void BeginResync()
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.BeginResync);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.BeginResync01;
+                if (hook != null)
+                {
+                    hook();
+                    return;
+                }
+                if (this.___callBase)
+                {
+                    base.BeginResync();
+                    return;
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubLexer>(this, "BeginResync");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.CombineFollows(Boolean exact)</summary>
+            protected override global::Antlr.Runtime.BitSet CombineFollows(System.Boolean exact)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean, global::Antlr.Runtime.BitSet> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean, global::Antlr.Runtime.BitSet>(this.CombineFollows);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, exact);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean, global::Antlr.Runtime.BitSet> hook = this.CombineFollowsBoolean;
+                if (hook != null)
+                {
+                    return hook(exact);
+                }
+                if (this.___callBase)
+                {
+                    return base.CombineFollows(exact);
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLexer, global::Antlr.Runtime.BitSet>(this, "CombineFollows");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.ComputeContextSensitiveRuleFOLLOW()</summary>
+            protected override global::Antlr.Runtime.BitSet ComputeContextSensitiveRuleFOLLOW()
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.BitSet> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.BitSet>(this.ComputeContextSensitiveRuleFOLLOW);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.BitSet> hook = this.ComputeContextSensitiveRuleFOLLOW01;
+                if (hook != null)
+                {
+                    return hook();
+                }
+                if (this.___callBase)
+                {
+                    return base.ComputeContextSensitiveRuleFOLLOW();
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLexer, global::Antlr.Runtime.BitSet>(this, "ComputeContextSensitiveRuleFOLLOW");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.ComputeErrorRecoverySet()</summary>
+            protected override global::Antlr.Runtime.BitSet ComputeErrorRecoverySet()
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.BitSet> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.BitSet>(this.ComputeErrorRecoverySet);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.BitSet> hook = this.ComputeErrorRecoverySet01;
+                if (hook != null)
+                {
+                    return hook();
+                }
+                if (this.___callBase)
+                {
+                    return base.ComputeErrorRecoverySet();
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLexer, global::Antlr.Runtime.BitSet>(this, "ComputeErrorRecoverySet");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.ConsumeUntil(IIntStream input, BitSet set)</summary>
+            public override void ConsumeUntil(global::Antlr.Runtime.IIntStream input, global::Antlr.Runtime.BitSet set)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet>(this.ConsumeUntil);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, set);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet> hook = this.ConsumeUntilIIntStreamBitSet;
+                if (hook != null)
+                {
+                    hook(input, set);
+                    return;
+                }
+                if (this.___callBase)
+                {
+                    base.ConsumeUntil(input, set);
+                    return;
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubLexer>(this, "ConsumeUntil");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.ConsumeUntil(IIntStream input, Int32 tokenType)</summary>
+            public override void ConsumeUntil(global::Antlr.Runtime.IIntStream input, System.Int32 tokenType)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, System.Int32> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, System.Int32>(this.ConsumeUntil);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, tokenType);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, System.Int32> hook = this.ConsumeUntilIIntStreamInt32;
+                if (hook != null)
+                {
+                    hook(input, tokenType);
+                    return;
+                }
+                if (this.___callBase)
+                {
+                    base.ConsumeUntil(input, tokenType);
+                    return;
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubLexer>(this, "ConsumeUntil");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.DisplayRecognitionError(String[] tokenNames, RecognitionException e)</summary>
+            public override void DisplayRecognitionError(System.String[] tokenNames, global::Antlr.Runtime.RecognitionException e)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String[], global::Antlr.Runtime.RecognitionException> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String[], global::Antlr.Runtime.RecognitionException>(this.DisplayRecognitionError);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, tokenNames, e);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String[], global::Antlr.Runtime.RecognitionException> hook = this.DisplayRecognitionErrorStringArrayRecognitionException;
+                if (hook != null)
+                {
+                    hook(tokenNames, e);
+                    return;
+                }
+                if (this.___callBase)
+                {
+                    base.DisplayRecognitionError(tokenNames, e);
+                    return;
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubLexer>(this, "DisplayRecognitionError");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.EmitErrorMessage(String msg)</summary>
+            public override void EmitErrorMessage(System.String msg)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>(this.EmitErrorMessage);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, msg);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> hook = this.EmitErrorMessageString;
+                if (hook != null)
+                {
+                    hook(msg);
+                    return;
+                }
+                if (this.___callBase)
+                {
+                    base.EmitErrorMessage(msg);
+                    return;
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubLexer>(this, "EmitErrorMessage");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.EndResync()</summary>
+            public override void EndResync()
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.EndResync);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.EndResync01;
+                if (hook != null)
+                {
+                    hook();
+                    return;
+                }
+                if (this.___callBase)
+                {
+                    base.EndResync();
+                    return;
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubLexer>(this, "EndResync");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.GetCurrentInputSymbol(IIntStream input)</summary>
+            protected override System.Object GetCurrentInputSymbol(global::Antlr.Runtime.IIntStream input)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, System.Object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, System.Object>(this.GetCurrentInputSymbol);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, System.Object> hook = this.GetCurrentInputSymbolIIntStream;
+                if (hook != null)
+                {
+                    return hook(input);
+                }
+                if (this.___callBase)
+                {
+                    return base.GetCurrentInputSymbol(input);
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLexer, System.Object>(this, "GetCurrentInputSymbol");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.GetErrorHeader(RecognitionException e)</summary>
+            public override System.String GetErrorHeader(RecognitionException e)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<RecognitionException, System.String> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<RecognitionException, System.String>(this.GetErrorHeader);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, e);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<RecognitionException, System.String> hook = this.GetErrorHeaderRecognitionException;
+                if (hook != null)
+                {
+                    return hook(e);
+                }
+                if (this.___callBase)
+                {
+                    return base.GetErrorHeader(e);
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLexer, System.String>(this, "GetErrorHeader");
+            }
+
+            /// <summary>Sets the stub of Lexer.GetErrorMessage(RecognitionException e, String[] tokenNames)</summary>
+            public override System.String GetErrorMessage(global::Antlr.Runtime.RecognitionException e, System.String[] tokenNames)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.RecognitionException, System.String[], System.String> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.RecognitionException, System.String[], System.String>(this.GetErrorMessage);
+                    observer.Enter(typeof(global::Antlr.Runtime.Lexer), callback, e, tokenNames);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.RecognitionException, System.String[], System.String> hook = this.GetErrorMessageRecognitionExceptionStringArray;
+                if (hook != null)
+                {
+                    return hook(e, tokenNames);
+                }
+                if (this.___callBase)
+                {
+                    return base.GetErrorMessage(e, tokenNames);
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLexer, System.String>(this, "GetErrorMessage");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.GetMissingSymbol(IIntStream input, RecognitionException e, Int32 expectedTokenType, BitSet follow)</summary>
+            protected override System.Object GetMissingSymbol(global::Antlr.Runtime.IIntStream input, global::Antlr.Runtime.RecognitionException e, System.Int32 expectedTokenType, global::Antlr.Runtime.BitSet follow)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, System.Int32, global::Antlr.Runtime.BitSet, System.Object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, System.Int32, global::Antlr.Runtime.BitSet, System.Object>(this.GetMissingSymbol);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, e, expectedTokenType, follow);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, System.Int32, global::Antlr.Runtime.BitSet, System.Object> hook = this.GetMissingSymbolIIntStreamRecognitionExceptionInt32BitSet;
+                if (hook != null)
+                {
+                    return hook(input, e, expectedTokenType, follow);
+                }
+                if (this.___callBase)
+                {
+                    return base.GetMissingSymbol(input, e, expectedTokenType, follow);
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLexer, System.Object>(this, "GetMissingSymbol");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.GetRuleMemoizationCacheSize()</summary>
+            public override System.Int32 GetRuleMemoizationCacheSize()
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>(this.GetRuleMemoizationCacheSize);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32> hook = this.GetRuleMemoizationCacheSize01;
+                if (hook != null)
+                {
+                    return hook();
+                }
+                if (this.___callBase)
+                {
+                    return base.GetRuleMemoizationCacheSize();
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLexer, System.Int32>(this, "GetRuleMemoizationCacheSize");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.GetRuleMemoization(Int32 ruleIndex, Int32 ruleStartIndex)</summary>
+            public override System.Int32 GetRuleMemoization(System.Int32 ruleIndex, System.Int32 ruleStartIndex)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Int32, System.Int32> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Int32, System.Int32>(this.GetRuleMemoization);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, ruleIndex, ruleStartIndex);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Int32, System.Int32> hook = this.GetRuleMemoizationInt32Int32;
+                if (hook != null)
+                {
+                    return hook(ruleIndex, ruleStartIndex);
+                }
+                if (this.___callBase)
+                {
+                    return base.GetRuleMemoization(ruleIndex, ruleStartIndex);
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLexer, System.Int32>(this, "GetRuleMemoization");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.GetTokenErrorDisplay(IToken t)</summary>
+            public override System.String GetTokenErrorDisplay(global::Antlr.Runtime.IToken t)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken, System.String> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken, System.String>(this.GetTokenErrorDisplay);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, t);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken, System.String> hook = this.GetTokenErrorDisplayIToken;
+                if (hook != null)
+                {
+                    return hook(t);
+                }
+                if (this.___callBase)
+                {
+                    return base.GetTokenErrorDisplay(t);
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLexer, System.String>(this, "GetTokenErrorDisplay");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.InitDFAs()</summary>
+            protected override void InitDFAs()
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.InitDFAs);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.InitDFAs01;
+                if (hook != null)
+                {
+                    hook();
+                    return;
+                }
+                if (this.___callBase)
+                {
+                    base.InitDFAs();
+                    return;
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubLexer>(this, "InitDFAs");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.MatchAny(IIntStream input)</summary>
+            public override void MatchAny(global::Antlr.Runtime.IIntStream input)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream>(this.MatchAny);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream> hook = this.MatchAnyIIntStream;
+                if (hook != null)
+                {
+                    hook(input);
+                    return;
+                }
+                if (this.___callBase)
+                {
+                    base.MatchAny(input);
+                    return;
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubLexer>(this, "MatchAny");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.Match(IIntStream input, Int32 ttype, BitSet follow)</summary>
+            public override System.Object Match(global::Antlr.Runtime.IIntStream input, System.Int32 ttype, global::Antlr.Runtime.BitSet follow)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, System.Int32, global::Antlr.Runtime.BitSet, System.Object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, System.Int32, global::Antlr.Runtime.BitSet, System.Object>(this.Match);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, ttype, follow);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, System.Int32, global::Antlr.Runtime.BitSet, System.Object> hook = this.MatchIIntStreamInt32BitSet;
+                if (hook != null)
+                {
+                    return hook(input, ttype, follow);
+                }
+                if (this.___callBase)
+                {
+                    return base.Match(input, ttype, follow);
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLexer, System.Object>(this, "Match");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.Memoize(IIntStream input, Int32 ruleIndex, Int32 ruleStartIndex)</summary>
+            public override void Memoize(global::Antlr.Runtime.IIntStream input, System.Int32 ruleIndex, System.Int32 ruleStartIndex)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, System.Int32, System.Int32> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, System.Int32, System.Int32>(this.Memoize);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, ruleIndex, ruleStartIndex);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, System.Int32, System.Int32> hook = this.MemoizeIIntStreamInt32Int32;
+                if (hook != null)
+                {
+                    hook(input, ruleIndex, ruleStartIndex);
+                    return;
+                }
+                if (this.___callBase)
+                {
+                    base.Memoize(input, ruleIndex, ruleStartIndex);
+                    return;
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubLexer>(this, "Memoize");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.MismatchIsMissingToken(IIntStream input, BitSet follow)</summary>
+            public override System.Boolean MismatchIsMissingToken(global::Antlr.Runtime.IIntStream input, global::Antlr.Runtime.BitSet follow)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet, System.Boolean> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet, System.Boolean>(this.MismatchIsMissingToken);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, follow);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet, System.Boolean> hook = this.MismatchIsMissingTokenIIntStreamBitSet;
+                if (hook != null)
+                {
+                    return hook(input, follow);
+                }
+                if (this.___callBase)
+                {
+                    return base.MismatchIsMissingToken(input, follow);
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLexer, System.Boolean>(this, "MismatchIsMissingToken");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.MismatchIsUnwantedToken(IIntStream input, Int32 ttype)</summary>
+            public override System.Boolean MismatchIsUnwantedToken(global::Antlr.Runtime.IIntStream input, System.Int32 ttype)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, System.Int32, System.Boolean> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, System.Int32, System.Boolean>(this.MismatchIsUnwantedToken);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, ttype);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, System.Int32, System.Boolean> hook = this.MismatchIsUnwantedTokenIIntStreamInt32;
+                if (hook != null)
+                {
+                    return hook(input, ttype);
+                }
+                if (this.___callBase)
+                {
+                    return base.MismatchIsUnwantedToken(input, ttype);
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLexer, System.Boolean>(this, "MismatchIsUnwantedToken");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.RecoverFromMismatchedSet(IIntStream input, RecognitionException e, BitSet follow)</summary>
+            public override System.Object RecoverFromMismatchedSet(global::Antlr.Runtime.IIntStream input, global::Antlr.Runtime.RecognitionException e, global::Antlr.Runtime.BitSet follow)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, global::Antlr.Runtime.BitSet, System.Object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, global::Antlr.Runtime.BitSet, System.Object>(this.RecoverFromMismatchedSet);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, e, follow);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, global::Antlr.Runtime.BitSet, System.Object> hook = this.RecoverFromMismatchedSetIIntStreamRecognitionExceptionBitSet;
+                if (hook != null)
+                {
+                    return hook(input, e, follow);
+                }
+                if (this.___callBase)
+                {
+                    return base.RecoverFromMismatchedSet(input, e, follow);
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLexer, System.Object>(this, "RecoverFromMismatchedSet");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.RecoverFromMismatchedToken(IIntStream input, Int32 ttype, BitSet follow)</summary>
+            protected override System.Object RecoverFromMismatchedToken(global::Antlr.Runtime.IIntStream input, System.Int32 ttype, global::Antlr.Runtime.BitSet follow)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, System.Int32, global::Antlr.Runtime.BitSet, System.Object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, System.Int32, global::Antlr.Runtime.BitSet, System.Object>(this.RecoverFromMismatchedToken);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, ttype, follow);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, System.Int32, global::Antlr.Runtime.BitSet, System.Object> hook = this.RecoverFromMismatchedTokenIIntStreamInt32BitSet;
+                if (hook != null)
+                {
+                    return hook(input, ttype, follow);
+                }
+                if (this.___callBase)
+                {
+                    return base.RecoverFromMismatchedToken(input, ttype, follow);
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLexer, System.Object>(this, "RecoverFromMismatchedToken");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.Recover(IIntStream input, RecognitionException re)</summary>
+            public override void Recover(global::Antlr.Runtime.IIntStream input, global::Antlr.Runtime.RecognitionException re)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException>(this.Recover);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, re);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException> hook = this.RecoverIIntStreamRecognitionException;
+                if (hook != null)
+                {
+                    hook(input, re);
+                    return;
+                }
+                if (this.___callBase)
+                {
+                    base.Recover(input, re);
+                    return;
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubLexer>(this, "Recover");
+            }
+
+            /// <summary>Sets the stub of Lexer.ReportError(RecognitionException e)</summary>
+            public override void ReportError(RecognitionException e)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<RecognitionException> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<RecognitionException>(this.ReportError);
+                    observer.Enter(typeof(global::Antlr.Runtime.Lexer), callback, e);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<RecognitionException> hook = this.ReportErrorRecognitionException;
+                if (hook != null)
+                {
+                    hook(e);
+                    return;
+                }
+                if (this.___callBase)
+                {
+                    base.ReportError(e);
+                    return;
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubLexer>(this, "ReportError");
+            }
+
+            /// <summary>Sets the stub of Lexer.Reset()</summary>
+            public override void Reset()
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Reset);
+                    observer.Enter(typeof(global::Antlr.Runtime.Lexer), callback);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Reset01;
+                if (hook != null)
+                {
+                    hook();
+                    return;
+                }
+                if (this.___callBase)
+                {
+                    base.Reset();
+                    return;
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubLexer>(this, "Reset");
+            }
+
+            /// <summary>Sets the stub of BaseRecognizer.ToStrings(ICollection tokens)</summary>
+            public override System.Collections.Generic.List<System.String> ToStrings(System.Collections.Generic.ICollection<global::Antlr.Runtime.IToken> tokens)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.ICollection<global::Antlr.Runtime.IToken>, System.Collections.Generic.List<System.String>> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.ICollection<global::Antlr.Runtime.IToken>, System.Collections.Generic.List<System.String>>(this.ToStrings);
+                    observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, tokens);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.ICollection<global::Antlr.Runtime.IToken>, System.Collections.Generic.List<System.String>> hook = this.ToStringsICollectionOfIToken;
+                if (hook != null)
+                {
+                    return hook(tokens);
+                }
+                if (this.___callBase)
+                {
+                    return base.ToStrings(tokens);
+                }
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLexer, System.Collections.Generic.List<System.String>>(this, "ToStrings");
+            }
         }
 }

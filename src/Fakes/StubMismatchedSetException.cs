@@ -452,5 +452,25 @@ namespace Antlr.Runtime.Fakes {
                 return stubBehavior_UnexpectedType.Result<StubMismatchedSetException, int>(this, "get_UnexpectedType");
             }
         }
+
+        /// <summary>Sets the stub of RecognitionException.ExtractInformationFromTreeNodeStream(ITreeNodeStream input)</summary>
+        protected override void ExtractInformationFromTreeNodeStream(Antlr.Runtime.Tree.ITreeNodeStream input) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Antlr.Runtime.Tree.ITreeNodeStream> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Antlr.Runtime.Tree.ITreeNodeStream>(this.ExtractInformationFromTreeNodeStream);
+                observer.Enter(typeof(RecognitionException), callback, input);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Antlr.Runtime.Tree.ITreeNodeStream> hook = this.ExtractInformationFromTreeNodeStreamITreeNodeStream;
+            if (hook != null) {
+                hook(input);
+                return;
+            }
+            if (this.CallBase) {
+                base.ExtractInformationFromTreeNodeStream(input);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubMismatchedSetException>(this, "ExtractInformationFromTreeNodeStream");
+        }
     }
 }

@@ -534,5 +534,29 @@ namespace Antlr.Runtime.Fakes
                 return behavior2.Result<global::Antlr.Runtime.Fakes.StubMismatchedTokenException, int>(this, "get_UnexpectedType");
             }
         }
+
+        /// <summary>Sets the stub of RecognitionException.ExtractInformationFromTreeNodeStream(ITreeNodeStream input)</summary>
+        protected override void ExtractInformationFromTreeNodeStream(global::Antlr.Runtime.Tree.ITreeNodeStream input)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.Tree.ITreeNodeStream> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.Tree.ITreeNodeStream>(this.ExtractInformationFromTreeNodeStream);
+                observer.Enter(typeof(global::Antlr.Runtime.RecognitionException), callback, input);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.Tree.ITreeNodeStream> hook = this.ExtractInformationFromTreeNodeStreamITreeNodeStream;
+            if (hook != null)
+            {
+                hook(input);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ExtractInformationFromTreeNodeStream(input);
+                return;
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubMismatchedTokenException>(this, "ExtractInformationFromTreeNodeStream");
+        }
     }
 }

@@ -745,5 +745,551 @@ namespace Antlr.Runtime.Fakes {
             // Shares the name "TraceOut" with the other overload when reported to the behavior.
             fallbackBehavior.VoidResult<global::Antlr.Runtime.Fakes.StubParser>(this, "TraceOut");
         }
+
+        /// <summary>Sets the stub of BaseRecognizer.AlreadyParsedRule(IIntStream input, Int32 ruleIndex)</summary>
+        public override bool AlreadyParsedRule(global::Antlr.Runtime.IIntStream input, int ruleIndex) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, bool>(this.AlreadyParsedRule);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, ruleIndex);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, bool> hook = this.AlreadyParsedRuleIIntStreamInt32;
+            if (hook != null) {
+                return hook(input, ruleIndex);
+            }
+            if (this.___callBase) {
+                return base.AlreadyParsedRule(input, ruleIndex);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubParser, bool>(this, "AlreadyParsedRule");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.BeginResync()</summary>
+        public override void BeginResync() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.BeginResync);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.BeginResync01;
+            if (hook != null) {
+                hook();
+                return;
+            }
+            if (this.___callBase) {
+                base.BeginResync();
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParser>(this, "BeginResync");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.CombineFollows(Boolean exact)</summary>
+        protected override global::Antlr.Runtime.BitSet CombineFollows(bool exact) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::Antlr.Runtime.BitSet> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::Antlr.Runtime.BitSet>(this.CombineFollows);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, exact);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::Antlr.Runtime.BitSet> hook = this.CombineFollowsBoolean;
+            if (hook != null) {
+                return hook(exact);
+            }
+            if (this.___callBase) {
+                return base.CombineFollows(exact);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubParser, global::Antlr.Runtime.BitSet>(this, "CombineFollows");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.ComputeContextSensitiveRuleFOLLOW()</summary>
+        protected override global::Antlr.Runtime.BitSet ComputeContextSensitiveRuleFOLLOW() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.BitSet> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.BitSet>(this.ComputeContextSensitiveRuleFOLLOW);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.BitSet> hook = this.ComputeContextSensitiveRuleFOLLOW01;
+            if (hook != null) {
+                return hook();
+            }
+            if (this.___callBase) {
+                return base.ComputeContextSensitiveRuleFOLLOW();
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubParser, global::Antlr.Runtime.BitSet>(this, "ComputeContextSensitiveRuleFOLLOW");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.ComputeErrorRecoverySet()</summary>
+        protected override global::Antlr.Runtime.BitSet ComputeErrorRecoverySet() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.BitSet> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.BitSet>(this.ComputeErrorRecoverySet);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.BitSet> hook = this.ComputeErrorRecoverySet01;
+            if (hook != null) {
+                return hook();
+            }
+            if (this.___callBase) {
+                return base.ComputeErrorRecoverySet();
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubParser, global::Antlr.Runtime.BitSet>(this, "ComputeErrorRecoverySet");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.ConsumeUntil(IIntStream input, BitSet set)</summary>
+        public override void ConsumeUntil(global::Antlr.Runtime.IIntStream input, global::Antlr.Runtime.BitSet set) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet>(this.ConsumeUntil);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, set);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet> hook = this.ConsumeUntilIIntStreamBitSet;
+            if (hook != null) {
+                hook(input, set);
+                return;
+            }
+            if (this.___callBase) {
+                base.ConsumeUntil(input, set);
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParser>(this, "ConsumeUntil");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.ConsumeUntil(IIntStream input, Int32 tokenType)</summary>
+        public override void ConsumeUntil(global::Antlr.Runtime.IIntStream input, int tokenType) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, int>(this.ConsumeUntil);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, tokenType);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, int> hook = this.ConsumeUntilIIntStreamInt32;
+            if (hook != null) {
+                hook(input, tokenType);
+                return;
+            }
+            if (this.___callBase) {
+                base.ConsumeUntil(input, tokenType);
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParser>(this, "ConsumeUntil");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.DisplayRecognitionError(String[] tokenNames, RecognitionException e)</summary>
+        public override void DisplayRecognitionError(string[] tokenNames, global::Antlr.Runtime.RecognitionException e) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string[], global::Antlr.Runtime.RecognitionException> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string[], global::Antlr.Runtime.RecognitionException>(this.DisplayRecognitionError);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, tokenNames, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string[], global::Antlr.Runtime.RecognitionException> hook = this.DisplayRecognitionErrorStringArrayRecognitionException;
+            if (hook != null) {
+                hook(tokenNames, e);
+                return;
+            }
+            if (this.___callBase) {
+                base.DisplayRecognitionError(tokenNames, e);
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParser>(this, "DisplayRecognitionError");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.EmitErrorMessage(String msg)</summary>
+        public override void EmitErrorMessage(string msg) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>(this.EmitErrorMessage);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, msg);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> hook = this.EmitErrorMessageString;
+            if (hook != null) {
+                hook(msg);
+                return;
+            }
+            if (this.___callBase) {
+                base.EmitErrorMessage(msg);
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParser>(this, "EmitErrorMessage");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.EndResync()</summary>
+        public override void EndResync() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.EndResync);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.EndResync01;
+            if (hook != null) {
+                hook();
+                return;
+            }
+            if (this.___callBase) {
+                base.EndResync();
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParser>(this, "EndResync");
+        }
+
+        /// <summary>Sets the stub of Parser.GetCurrentInputSymbol(IIntStream input)</summary>
+        protected override object GetCurrentInputSymbol(global::Antlr.Runtime.IIntStream input) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, object>(this.GetCurrentInputSymbol);
+                observer.Enter(typeof(global::Antlr.Runtime.Parser), callback, input);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, object> hook = this.GetCurrentInputSymbolIIntStream;
+            if (hook != null) {
+                return hook(input);
+            }
+            if (this.___callBase) {
+                return base.GetCurrentInputSymbol(input);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubParser, object>(this, "GetCurrentInputSymbol");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.GetErrorHeader(RecognitionException e)</summary>
+        public override string GetErrorHeader(global::Antlr.Runtime.RecognitionException e) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.RecognitionException, string> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.RecognitionException, string>(this.GetErrorHeader);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.RecognitionException, string> hook = this.GetErrorHeaderRecognitionException;
+            if (hook != null) {
+                return hook(e);
+            }
+            if (this.___callBase) {
+                return base.GetErrorHeader(e);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubParser, string>(this, "GetErrorHeader");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.GetErrorMessage(RecognitionException e, String[] tokenNames)</summary>
+        public override string GetErrorMessage(global::Antlr.Runtime.RecognitionException e, string[] tokenNames) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.RecognitionException, string[], string> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.RecognitionException, string[], string>(this.GetErrorMessage);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, e, tokenNames);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.RecognitionException, string[], string> hook = this.GetErrorMessageRecognitionExceptionStringArray;
+            if (hook != null) {
+                return hook(e, tokenNames);
+            }
+            if (this.___callBase) {
+                return base.GetErrorMessage(e, tokenNames);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubParser, string>(this, "GetErrorMessage");
+        }
+
+        /// <summary>Sets the stub of Parser.GetMissingSymbol(IIntStream input, RecognitionException e, Int32 expectedTokenType, BitSet follow)</summary>
+        protected override object GetMissingSymbol(global::Antlr.Runtime.IIntStream input, global::Antlr.Runtime.RecognitionException e, int expectedTokenType, global::Antlr.Runtime.BitSet follow) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, int, global::Antlr.Runtime.BitSet, object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, int, global::Antlr.Runtime.BitSet, object>(this.GetMissingSymbol);
+                observer.Enter(typeof(global::Antlr.Runtime.Parser), callback, input, e, expectedTokenType, follow);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, int, global::Antlr.Runtime.BitSet, object> hook = this.GetMissingSymbolIIntStreamRecognitionExceptionInt32BitSet;
+            if (hook != null) {
+                return hook(input, e, expectedTokenType, follow);
+            }
+            if (this.___callBase) {
+                return base.GetMissingSymbol(input, e, expectedTokenType, follow);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubParser, object>(this, "GetMissingSymbol");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.GetRuleMemoizationCacheSize()</summary>
+        public override int GetRuleMemoizationCacheSize() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetRuleMemoizationCacheSize);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> hook = this.GetRuleMemoizationCacheSize01;
+            if (hook != null) {
+                return hook();
+            }
+            if (this.___callBase) {
+                return base.GetRuleMemoizationCacheSize();
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubParser, int>(this, "GetRuleMemoizationCacheSize");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.GetRuleMemoization(Int32 ruleIndex, Int32 ruleStartIndex)</summary>
+        public override int GetRuleMemoization(int ruleIndex, int ruleStartIndex) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, int>(this.GetRuleMemoization);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, ruleIndex, ruleStartIndex);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, int> hook = this.GetRuleMemoizationInt32Int32;
+            if (hook != null) {
+                return hook(ruleIndex, ruleStartIndex);
+            }
+            if (this.___callBase) {
+                return base.GetRuleMemoization(ruleIndex, ruleStartIndex);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubParser, int>(this, "GetRuleMemoization");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.GetTokenErrorDisplay(IToken t)</summary>
+        public override string GetTokenErrorDisplay(global::Antlr.Runtime.IToken t) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken, string> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken, string>(this.GetTokenErrorDisplay);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, t);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken, string> hook = this.GetTokenErrorDisplayIToken;
+            if (hook != null) {
+                return hook(t);
+            }
+            if (this.___callBase) {
+                return base.GetTokenErrorDisplay(t);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubParser, string>(this, "GetTokenErrorDisplay");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.InitDFAs()</summary>
+        protected override void InitDFAs() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.InitDFAs);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.InitDFAs01;
+            if (hook != null) {
+                hook();
+                return;
+            }
+            if (this.___callBase) {
+                base.InitDFAs();
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParser>(this, "InitDFAs");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.MatchAny(IIntStream input)</summary>
+        public override void MatchAny(global::Antlr.Runtime.IIntStream input) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream>(this.MatchAny);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream> hook = this.MatchAnyIIntStream;
+            if (hook != null) {
+                hook(input);
+                return;
+            }
+            if (this.___callBase) {
+                base.MatchAny(input);
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParser>(this, "MatchAny");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.Match(IIntStream input, Int32 ttype, BitSet follow)</summary>
+        public override object Match(global::Antlr.Runtime.IIntStream input, int ttype, global::Antlr.Runtime.BitSet follow) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, global::Antlr.Runtime.BitSet, object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, global::Antlr.Runtime.BitSet, object>(this.Match);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, ttype, follow);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, global::Antlr.Runtime.BitSet, object> hook = this.MatchIIntStreamInt32BitSet;
+            if (hook != null) {
+                return hook(input, ttype, follow);
+            }
+            if (this.___callBase) {
+                return base.Match(input, ttype, follow);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubParser, object>(this, "Match");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.Memoize(IIntStream input, Int32 ruleIndex, Int32 ruleStartIndex)</summary>
+        public override void Memoize(global::Antlr.Runtime.IIntStream input, int ruleIndex, int ruleStartIndex) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, int, int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, int, int>(this.Memoize);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, ruleIndex, ruleStartIndex);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, int, int> hook = this.MemoizeIIntStreamInt32Int32;
+            if (hook != null) {
+                hook(input, ruleIndex, ruleStartIndex);
+                return;
+            }
+            if (this.___callBase) {
+                base.Memoize(input, ruleIndex, ruleStartIndex);
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParser>(this, "Memoize");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.MismatchIsMissingToken(IIntStream input, BitSet follow)</summary>
+        public override bool MismatchIsMissingToken(global::Antlr.Runtime.IIntStream input, global::Antlr.Runtime.BitSet follow) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet, bool>(this.MismatchIsMissingToken);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, follow);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet, bool> hook = this.MismatchIsMissingTokenIIntStreamBitSet;
+            if (hook != null) {
+                return hook(input, follow);
+            }
+            if (this.___callBase) {
+                return base.MismatchIsMissingToken(input, follow);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubParser, bool>(this, "MismatchIsMissingToken");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.MismatchIsUnwantedToken(IIntStream input, Int32 ttype)</summary>
+        public override bool MismatchIsUnwantedToken(global::Antlr.Runtime.IIntStream input, int ttype) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, bool>(this.MismatchIsUnwantedToken);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, ttype);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, bool> hook = this.MismatchIsUnwantedTokenIIntStreamInt32;
+            if (hook != null) {
+                return hook(input, ttype);
+            }
+            if (this.___callBase) {
+                return base.MismatchIsUnwantedToken(input, ttype);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubParser, bool>(this, "MismatchIsUnwantedToken");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.RecoverFromMismatchedSet(IIntStream input, RecognitionException e, BitSet follow)</summary>
+        public override object RecoverFromMismatchedSet(global::Antlr.Runtime.IIntStream input, global::Antlr.Runtime.RecognitionException e, global::Antlr.Runtime.BitSet follow) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, global::Antlr.Runtime.BitSet, object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, global::Antlr.Runtime.BitSet, object>(this.RecoverFromMismatchedSet);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, e, follow);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, global::Antlr.Runtime.BitSet, object> hook = this.RecoverFromMismatchedSetIIntStreamRecognitionExceptionBitSet;
+            if (hook != null) {
+                return hook(input, e, follow);
+            }
+            if (this.___callBase) {
+                return base.RecoverFromMismatchedSet(input, e, follow);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubParser, object>(this, "RecoverFromMismatchedSet");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.RecoverFromMismatchedToken(IIntStream input, Int32 ttype, BitSet follow)</summary>
+        protected override object RecoverFromMismatchedToken(global::Antlr.Runtime.IIntStream input, int ttype, global::Antlr.Runtime.BitSet follow) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, global::Antlr.Runtime.BitSet, object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, global::Antlr.Runtime.BitSet, object>(this.RecoverFromMismatchedToken);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, ttype, follow);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, global::Antlr.Runtime.BitSet, object> hook = this.RecoverFromMismatchedTokenIIntStreamInt32BitSet;
+            if (hook != null) {
+                return hook(input, ttype, follow);
+            }
+            if (this.___callBase) {
+                return base.RecoverFromMismatchedToken(input, ttype, follow);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubParser, object>(this, "RecoverFromMismatchedToken");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.Recover(IIntStream input, RecognitionException re)</summary>
+        public override void Recover(global::Antlr.Runtime.IIntStream input, global::Antlr.Runtime.RecognitionException re) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException>(this.Recover);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, re);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException> hook = this.RecoverIIntStreamRecognitionException;
+            if (hook != null) {
+                hook(input, re);
+                return;
+            }
+            if (this.___callBase) {
+                base.Recover(input, re);
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParser>(this, "Recover");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.ReportError(RecognitionException e)</summary>
+        public override void ReportError(global::Antlr.Runtime.RecognitionException e) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.RecognitionException> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.RecognitionException>(this.ReportError);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, e);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.RecognitionException> hook = this.ReportErrorRecognitionException;
+            if (hook != null) {
+                hook(e);
+                return;
+            }
+            if (this.___callBase) {
+                base.ReportError(e);
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParser>(this, "ReportError");
+        }
+
+        /// <summary>Sets the stub of Parser.Reset()</summary>
+        public override void Reset() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Reset);
+                observer.Enter(typeof(global::Antlr.Runtime.Parser), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Reset01;
+            if (hook != null) {
+                hook();
+                return;
+            }
+            if (this.___callBase) {
+                base.Reset();
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParser>(this, "Reset");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.ToStrings(ICollection tokens)</summary>
+        public override System.Collections.Generic.List<string> ToStrings(System.Collections.Generic.ICollection<global::Antlr.Runtime.IToken> tokens) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.ICollection<global::Antlr.Runtime.IToken>, System.Collections.Generic.List<string>> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.ICollection<global::Antlr.Runtime.IToken>, System.Collections.Generic.List<string>>(this.ToStrings);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, tokens);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.ICollection<global::Antlr.Runtime.IToken>, System.Collections.Generic.List<string>> hook = this.ToStringsICollectionOfIToken;
+            if (hook != null) {
+                return hook(tokens);
+            }
+            if (this.___callBase) {
+                return base.ToStrings(tokens);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubParser, System.Collections.Generic.List<string>>(this, "ToStrings");
+        }
     }
 }

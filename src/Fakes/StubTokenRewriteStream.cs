@@ -1268,5 +1268,553 @@ namespace Antlr.Runtime.Fakes
                 stub_behavior.VoidResult<StubTokenRewriteStream>(this, "set_TokenSource");
             }
         }
+
+        /// <summary>Sets the stub of CommonTokenStream.Consume()</summary>
+        public override void Consume()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.Consume);
+                observer.Enter(typeof(CommonTokenStream), callback);
+            }
+            FakesDelegates.Action hook = this.Consume01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Consume();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTokenRewriteStream>(this, "Consume");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.Fetch(Int32 n)</summary>
+        protected override void Fetch(int n)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<int> callback = new FakesDelegates.Action<int>(this.Fetch);
+                observer.Enter(typeof(BufferedTokenStream), callback, n);
+            }
+            FakesDelegates.Action<int> hook = this.FetchInt32;
+            if (hook != null)
+            {
+                hook(n);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Fetch(n);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTokenRewriteStream>(this, "Fetch");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.Fill()</summary>
+        public override void Fill()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.Fill);
+                observer.Enter(typeof(BufferedTokenStream), callback);
+            }
+            FakesDelegates.Action hook = this.Fill01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Fill();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTokenRewriteStream>(this, "Fill");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.Get(Int32 i)</summary>
+        public override IToken Get(int i)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, IToken> callback = new FakesDelegates.Func<int, IToken>(this.Get);
+                observer.Enter(typeof(BufferedTokenStream), callback, i);
+            }
+            FakesDelegates.Func<int, IToken> hook = this.GetInt32;
+            if (hook != null)
+            {
+                return hook(i);
+            }
+            if (this.___callBase)
+            {
+                return base.Get(i);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTokenRewriteStream, IToken>(this, "Get");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.GetTokens()</summary>
+        public override List<IToken> GetTokens()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<List<IToken>> callback = new FakesDelegates.Func<List<IToken>>(this.GetTokens);
+                observer.Enter(typeof(BufferedTokenStream), callback);
+            }
+            FakesDelegates.Func<List<IToken>> hook = this.GetTokens01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.GetTokens();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTokenRewriteStream, List<IToken>>(this, "GetTokens");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.GetTokens(Int32 start, Int32 stop)</summary>
+        public override List<IToken> GetTokens(int start, int stop)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, int, List<IToken>> callback = new FakesDelegates.Func<int, int, List<IToken>>(this.GetTokens);
+                observer.Enter(typeof(BufferedTokenStream), callback, start, stop);
+            }
+            FakesDelegates.Func<int, int, List<IToken>> hook = this.GetTokensInt32Int32;
+            if (hook != null)
+            {
+                return hook(start, stop);
+            }
+            if (this.___callBase)
+            {
+                return base.GetTokens(start, stop);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTokenRewriteStream, List<IToken>>(this, "GetTokens");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.GetTokens(Int32 start, Int32 stop, BitSet types)</summary>
+        public override List<IToken> GetTokens(int start, int stop, BitSet types)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, int, BitSet, List<IToken>> callback = new FakesDelegates.Func<int, int, BitSet, List<IToken>>(this.GetTokens);
+                observer.Enter(typeof(BufferedTokenStream), callback, start, stop, types);
+            }
+            FakesDelegates.Func<int, int, BitSet, List<IToken>> hook = this.GetTokensInt32Int32BitSet;
+            if (hook != null)
+            {
+                return hook(start, stop, types);
+            }
+            if (this.___callBase)
+            {
+                return base.GetTokens(start, stop, types);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTokenRewriteStream, List<IToken>>(this, "GetTokens");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.GetTokens(Int32 start, Int32 stop, IEnumerable types)</summary>
+        public override List<IToken> GetTokens(int start, int stop, IEnumerable<int> types)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, int, IEnumerable<int>, List<IToken>> callback = new FakesDelegates.Func<int, int, IEnumerable<int>, List<IToken>>(this.GetTokens);
+                observer.Enter(typeof(BufferedTokenStream), callback, start, stop, types);
+            }
+            FakesDelegates.Func<int, int, IEnumerable<int>, List<IToken>> hook = this.GetTokensInt32Int32IEnumerableOfInt32;
+            if (hook != null)
+            {
+                return hook(start, stop, types);
+            }
+            if (this.___callBase)
+            {
+                return base.GetTokens(start, stop, types);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTokenRewriteStream, List<IToken>>(this, "GetTokens");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.GetTokens(Int32 start, Int32 stop, Int32 ttype)</summary>
+        public override List<IToken> GetTokens(int start, int stop, int ttype)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, int, int, List<IToken>> callback = new FakesDelegates.Func<int, int, int, List<IToken>>(this.GetTokens);
+                observer.Enter(typeof(BufferedTokenStream), callback, start, stop, ttype);
+            }
+            FakesDelegates.Func<int, int, int, List<IToken>> hook = this.GetTokensInt32Int32Int32;
+            if (hook != null)
+            {
+                return hook(start, stop, ttype);
+            }
+            if (this.___callBase)
+            {
+                return base.GetTokens(start, stop, ttype);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTokenRewriteStream, List<IToken>>(this, "GetTokens");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.LA(Int32 i)</summary>
+        public override int LA(int i)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, int> callback = new FakesDelegates.Func<int, int>(this.LA);
+                observer.Enter(typeof(BufferedTokenStream), callback, i);
+            }
+            FakesDelegates.Func<int, int> hook = this.LAInt32;
+            if (hook != null)
+            {
+                return hook(i);
+            }
+            if (this.___callBase)
+            {
+                return base.LA(i);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTokenRewriteStream, int>(this, "LA");
+        }
+
+        /// <summary>Sets the stub of CommonTokenStream.LB(Int32 k)</summary>
+        protected override IToken LB(int k)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, IToken> callback = new FakesDelegates.Func<int, IToken>(this.LB);
+                observer.Enter(typeof(CommonTokenStream), callback, k);
+            }
+            FakesDelegates.Func<int, IToken> hook = this.LBInt32;
+            if (hook != null)
+            {
+                return hook(k);
+            }
+            if (this.___callBase)
+            {
+                return base.LB(k);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTokenRewriteStream, IToken>(this, "LB");
+        }
+
+        /// <summary>Sets the stub of CommonTokenStream.LT(Int32 k)</summary>
+        public override IToken LT(int k)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, IToken> callback = new FakesDelegates.Func<int, IToken>(this.LT);
+                observer.Enter(typeof(CommonTokenStream), callback, k);
+            }
+            FakesDelegates.Func<int, IToken> hook = this.LTInt32;
+            if (hook != null)
+            {
+                return hook(k);
+            }
+            if (this.___callBase)
+            {
+                return base.LT(k);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTokenRewriteStream, IToken>(this, "LT");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.Mark()</summary>
+        public override int Mark()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int> callback = new FakesDelegates.Func<int>(this.Mark);
+                observer.Enter(typeof(BufferedTokenStream), callback);
+            }
+            FakesDelegates.Func<int> hook = this.Mark01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.Mark();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTokenRewriteStream, int>(this, "Mark");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.Release(Int32 marker)</summary>
+        public override void Release(int marker)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<int> callback = new FakesDelegates.Action<int>(this.Release);
+                observer.Enter(typeof(BufferedTokenStream), callback, marker);
+            }
+            FakesDelegates.Action<int> hook = this.ReleaseInt32;
+            if (hook != null)
+            {
+                hook(marker);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Release(marker);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTokenRewriteStream>(this, "Release");
+        }
+
+        /// <summary>Sets the stub of CommonTokenStream.Reset()</summary>
+        public override void Reset()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.Reset);
+                observer.Enter(typeof(CommonTokenStream), callback);
+            }
+            FakesDelegates.Action hook = this.Reset01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Reset();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTokenRewriteStream>(this, "Reset");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.Rewind()</summary>
+        public override void Rewind()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.Rewind);
+                observer.Enter(typeof(BufferedTokenStream), callback);
+            }
+            FakesDelegates.Action hook = this.Rewind01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Rewind();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTokenRewriteStream>(this, "Rewind");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.Rewind(Int32 marker)</summary>
+        public override void Rewind(int marker)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<int> callback = new FakesDelegates.Action<int>(this.Rewind);
+                observer.Enter(typeof(BufferedTokenStream), callback, marker);
+            }
+            FakesDelegates.Action<int> hook = this.RewindInt32;
+            if (hook != null)
+            {
+                hook(marker);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Rewind(marker);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTokenRewriteStream>(this, "Rewind");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.Seek(Int32 index)</summary>
+        public override void Seek(int index)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<int> callback = new FakesDelegates.Action<int>(this.Seek);
+                observer.Enter(typeof(BufferedTokenStream), callback, index);
+            }
+            FakesDelegates.Action<int> hook = this.SeekInt32;
+            if (hook != null)
+            {
+                hook(index);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Seek(index);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTokenRewriteStream>(this, "Seek");
+        }
+
+        /// <summary>Sets the stub of CommonTokenStream.Setup()</summary>
+        protected override void Setup()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.Setup);
+                observer.Enter(typeof(CommonTokenStream), callback);
+            }
+            FakesDelegates.Action hook = this.Setup01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Setup();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTokenRewriteStream>(this, "Setup");
+        }
+
+        /// <summary>Sets the stub of CommonTokenStream.SkipOffTokenChannels(Int32 i)</summary>
+        protected override int SkipOffTokenChannels(int i)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, int> callback = new FakesDelegates.Func<int, int>(this.SkipOffTokenChannels);
+                observer.Enter(typeof(CommonTokenStream), callback, i);
+            }
+            FakesDelegates.Func<int, int> hook = this.SkipOffTokenChannelsInt32;
+            if (hook != null)
+            {
+                return hook(i);
+            }
+            if (this.___callBase)
+            {
+                return base.SkipOffTokenChannels(i);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTokenRewriteStream, int>(this, "SkipOffTokenChannels");
+        }
+
+        /// <summary>Sets the stub of CommonTokenStream.SkipOffTokenChannelsReverse(Int32 i)</summary>
+        protected override int SkipOffTokenChannelsReverse(int i)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, int> callback = new FakesDelegates.Func<int, int>(this.SkipOffTokenChannelsReverse);
+                observer.Enter(typeof(CommonTokenStream), callback, i);
+            }
+            FakesDelegates.Func<int, int> hook = this.SkipOffTokenChannelsReverseInt32;
+            if (hook != null)
+            {
+                return hook(i);
+            }
+            if (this.___callBase)
+            {
+                return base.SkipOffTokenChannelsReverse(i);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTokenRewriteStream, int>(this, "SkipOffTokenChannelsReverse");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.Sync(Int32 i)</summary>
+        protected override void Sync(int i)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<int> callback = new FakesDelegates.Action<int>(this.Sync);
+                observer.Enter(typeof(BufferedTokenStream), callback, i);
+            }
+            FakesDelegates.Action<int> hook = this.SyncInt32;
+            if (hook != null)
+            {
+                hook(i);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Sync(i);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTokenRewriteStream>(this, "Sync");
+        }
+
+        /// <summary>Sets the stub of BufferedTokenStream.ToString(IToken start, IToken stop)</summary>
+        public override string ToString(IToken start, IToken stop)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<IToken, IToken, string> callback = new FakesDelegates.Func<IToken, IToken, string>(this.ToString);
+                observer.Enter(typeof(BufferedTokenStream), callback, start, stop);
+            }
+            FakesDelegates.Func<IToken, IToken, string> hook = this.ToStringITokenIToken;
+            if (hook != null)
+            {
+                return hook(start, stop);
+            }
+            if (this.___callBase)
+            {
+                return base.ToString(start, stop);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTokenRewriteStream, string>(this, "ToString");
+        }
+
+        /// <summary>Sets the stub of TokenRewriteStream.ToString(Int32 start, Int32 end)</summary>
+        public override string ToString(int start, int end)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, int, string> callback = new FakesDelegates.Func<int, int, string>(this.ToString);
+                observer.Enter(typeof(TokenRewriteStream), callback, start, end);
+            }
+            FakesDelegates.Func<int, int, string> hook = this.ToStringInt32Int32;
+            if (hook != null)
+            {
+                return hook(start, end);
+            }
+            if (this.___callBase)
+            {
+                return base.ToString(start, end);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTokenRewriteStream, string>(this, "ToString");
+        }
     }
 }

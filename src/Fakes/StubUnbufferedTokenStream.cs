@@ -450,5 +450,375 @@ namespace Antlr.Runtime.Fakes
 		private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
 		private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
 		#endregion
+
+		/// <summary>Sets the stub of UnbufferedTokenStream.Clear()</summary>
+		public override void Clear()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Clear);
+				observer.Enter(typeof(global::Antlr.Runtime.UnbufferedTokenStream), callback);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Clear01;
+			if (hook != null)
+			{
+				hook();
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.Clear();
+				return;
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			behavior.VoidResult<StubUnbufferedTokenStream>(this, "Clear");
+		}
+
+		/// <summary>Sets the stub of UnbufferedTokenStream.Consume()</summary>
+		public override void Consume()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Consume);
+				observer.Enter(typeof(global::Antlr.Runtime.UnbufferedTokenStream), callback);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Consume01;
+			if (hook != null)
+			{
+				hook();
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.Consume();
+				return;
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			behavior.VoidResult<StubUnbufferedTokenStream>(this, "Consume");
+		}
+
+		/// <summary>Sets the stub of LookaheadStream`1.Dequeue()</summary>
+		public override global::Antlr.Runtime.IToken Dequeue()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken>(this.Dequeue);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.LookaheadStream<global::Antlr.Runtime.IToken>), callback);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken> hook = this.Dequeue01;
+			if (hook != null)
+			{
+				return hook();
+			}
+			if (this.___callBase)
+			{
+				return base.Dequeue();
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			return behavior.Result<StubUnbufferedTokenStream, global::Antlr.Runtime.IToken>(this, "Dequeue");
+		}
+
+		/// <summary>Sets the stub of FastQueue`1.Enqueue(IToken o)</summary>
+		public override void Enqueue(global::Antlr.Runtime.IToken o)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IToken> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IToken>(this.Enqueue);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.FastQueue<global::Antlr.Runtime.IToken>), callback, o);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.IToken> hook = this.EnqueueIToken;
+			if (hook != null)
+			{
+				hook(o);
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.Enqueue(o);
+				return;
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			behavior.VoidResult<StubUnbufferedTokenStream>(this, "Enqueue");
+		}
+
+		/// <summary>Sets the stub of LookaheadStream`1.Fill(Int32 n)</summary>
+		public override void Fill(int n)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Fill);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.LookaheadStream<global::Antlr.Runtime.IToken>), callback, n);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.FillInt32;
+			if (hook != null)
+			{
+				hook(n);
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.Fill(n);
+				return;
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			behavior.VoidResult<StubUnbufferedTokenStream>(this, "Fill");
+		}
+
+		/// <summary>Sets the stub of UnbufferedTokenStream.IsEndOfFile(IToken o)</summary>
+		public override bool IsEndOfFile(global::Antlr.Runtime.IToken o)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken, bool> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken, bool>(this.IsEndOfFile);
+				observer.Enter(typeof(global::Antlr.Runtime.UnbufferedTokenStream), callback, o);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken, bool> hook = this.IsEndOfFileIToken;
+			if (hook != null)
+			{
+				return hook(o);
+			}
+			if (this.___callBase)
+			{
+				return base.IsEndOfFile(o);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			return behavior.Result<StubUnbufferedTokenStream, bool>(this, "IsEndOfFile");
+		}
+
+		/// <summary>Sets the stub of LookaheadStream`1.LB(Int32 k)</summary>
+		protected override global::Antlr.Runtime.IToken LB(int k)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.IToken> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.IToken>(this.LB);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.LookaheadStream<global::Antlr.Runtime.IToken>), callback, k);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.IToken> hook = this.LBInt32;
+			if (hook != null)
+			{
+				return hook(k);
+			}
+			if (this.___callBase)
+			{
+				return base.LB(k);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			return behavior.Result<StubUnbufferedTokenStream, global::Antlr.Runtime.IToken>(this, "LB");
+		}
+
+		/// <summary>Sets the stub of LookaheadStream`1.LT(Int32 k)</summary>
+		public override global::Antlr.Runtime.IToken LT(int k)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.IToken> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.IToken>(this.LT);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.LookaheadStream<global::Antlr.Runtime.IToken>), callback, k);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.IToken> hook = this.LTInt32;
+			if (hook != null)
+			{
+				return hook(k);
+			}
+			if (this.___callBase)
+			{
+				return base.LT(k);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			return behavior.Result<StubUnbufferedTokenStream, global::Antlr.Runtime.IToken>(this, "LT");
+		}
+
+		/// <summary>Sets the stub of UnbufferedTokenStream.Mark()</summary>
+		public override int Mark()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.Mark);
+				observer.Enter(typeof(global::Antlr.Runtime.UnbufferedTokenStream), callback);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> hook = this.Mark01;
+			if (hook != null)
+			{
+				return hook();
+			}
+			if (this.___callBase)
+			{
+				return base.Mark();
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			return behavior.Result<StubUnbufferedTokenStream, int>(this, "Mark");
+		}
+
+		/// <summary>Sets the stub of UnbufferedTokenStream.NextElement()</summary>
+		public override global::Antlr.Runtime.IToken NextElement()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken>(this.NextElement);
+				observer.Enter(typeof(global::Antlr.Runtime.UnbufferedTokenStream), callback);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken> hook = this.NextElement01;
+			if (hook != null)
+			{
+				return hook();
+			}
+			if (this.___callBase)
+			{
+				return base.NextElement();
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			return behavior.Result<StubUnbufferedTokenStream, global::Antlr.Runtime.IToken>(this, "NextElement");
+		}
+
+		/// <summary>Sets the stub of FastQueue`1.Peek()</summary>
+		public override global::Antlr.Runtime.IToken Peek()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken>(this.Peek);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.FastQueue<global::Antlr.Runtime.IToken>), callback);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.IToken> hook = this.Peek01;
+			if (hook != null)
+			{
+				return hook();
+			}
+			if (this.___callBase)
+			{
+				return base.Peek();
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			return behavior.Result<StubUnbufferedTokenStream, global::Antlr.Runtime.IToken>(this, "Peek");
+		}
+
+		/// <summary>Sets the stub of UnbufferedTokenStream.Release(Int32 marker)</summary>
+		public override void Release(int marker)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Release);
+				observer.Enter(typeof(global::Antlr.Runtime.UnbufferedTokenStream), callback, marker);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.ReleaseInt32;
+			if (hook != null)
+			{
+				hook(marker);
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.Release(marker);
+				return;
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			behavior.VoidResult<StubUnbufferedTokenStream>(this, "Release");
+		}
+
+		/// <summary>Sets the stub of LookaheadStream`1.Rewind()</summary>
+		public override void Rewind()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Rewind);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.LookaheadStream<global::Antlr.Runtime.IToken>), callback);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Rewind01;
+			if (hook != null)
+			{
+				hook();
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.Rewind();
+				return;
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			behavior.VoidResult<StubUnbufferedTokenStream>(this, "Rewind");
+		}
+
+		/// <summary>Sets the stub of LookaheadStream`1.Rewind(Int32 marker)</summary>
+		public override void Rewind(int marker)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Rewind);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.LookaheadStream<global::Antlr.Runtime.IToken>), callback, marker);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.RewindInt32;
+			if (hook != null)
+			{
+				hook(marker);
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.Rewind(marker);
+				return;
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			behavior.VoidResult<StubUnbufferedTokenStream>(this, "Rewind");
+		}
+
+		/// <summary>Sets the stub of LookaheadStream`1.Seek(Int32 index)</summary>
+		public override void Seek(int index)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Seek);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.LookaheadStream<global::Antlr.Runtime.IToken>), callback, index);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.SeekInt32;
+			if (hook != null)
+			{
+				hook(index);
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.Seek(index);
+				return;
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			behavior.VoidResult<StubUnbufferedTokenStream>(this, "Seek");
+		}
+
+		/// <summary>Sets the stub of LookaheadStream`1.SyncAhead(Int32 need)</summary>
+		protected override void SyncAhead(int need)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.SyncAhead);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.LookaheadStream<global::Antlr.Runtime.IToken>), callback, need);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.SyncAheadInt32;
+			if (hook != null)
+			{
+				hook(need);
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.SyncAhead(need);
+				return;
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			behavior.VoidResult<StubUnbufferedTokenStream>(this, "SyncAhead");
+		}
 	}
 }

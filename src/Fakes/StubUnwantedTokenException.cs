@@ -437,5 +437,28 @@ namespace Antlr.Runtime.Fakes
                 SourceSetString = stubValue_Source_Holder.GetSetter();
             }
         }
+
+        protected override void ExtractInformationFromTreeNodeStream(Antlr.Runtime.Tree.ITreeNodeStream input)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<Antlr.Runtime.Tree.ITreeNodeStream> callback = new FakesDelegates.Action<Antlr.Runtime.Tree.ITreeNodeStream>(this.ExtractInformationFromTreeNodeStream);
+                observer.Enter(typeof(RecognitionException), callback, input);
+            }
+            FakesDelegates.Action<Antlr.Runtime.Tree.ITreeNodeStream> hook = this.ExtractInformationFromTreeNodeStreamITreeNodeStream;
+            if (hook != null)
+            {
+                hook(input);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ExtractInformationFromTreeNodeStream(input);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubUnwantedTokenException>(this, "ExtractInformationFromTreeNodeStream");
+        }
     }
 }

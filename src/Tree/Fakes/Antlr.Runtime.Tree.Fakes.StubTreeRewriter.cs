@@ -770,5 +770,589 @@ namespace Antlr.Runtime.Tree.Fakes {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             behavior.VoidResult<StubTreeRewriter>(this, "TraceOut");
         }
+
+        /// <summary>Sets the stub of BaseRecognizer.AlreadyParsedRule(IIntStream input, Int32 ruleIndex)</summary>
+        public override bool AlreadyParsedRule(IIntStream input, int ruleIndex) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<IIntStream, int, bool> callback = new FakesDelegates.Func<IIntStream, int, bool>(this.AlreadyParsedRule);
+                observer.Enter(typeof(BaseRecognizer), callback, input, ruleIndex);
+            }
+            FakesDelegates.Func<IIntStream, int, bool> hook = this.AlreadyParsedRuleIIntStreamInt32;
+            if (hook != null) {
+                return hook(input, ruleIndex);
+            }
+            if (this.___callBase) {
+                return base.AlreadyParsedRule(input, ruleIndex);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeRewriter, bool>(this, "AlreadyParsedRule");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.BeginResync()</summary>
+        public override void BeginResync() {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.BeginResync);
+                observer.Enter(typeof(BaseRecognizer), callback);
+            }
+            FakesDelegates.Action hook = this.BeginResync01;
+            if (hook != null) {
+                hook();
+                return;
+            }
+            if (this.___callBase) {
+                base.BeginResync();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeRewriter>(this, "BeginResync");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.CombineFollows(Boolean exact)</summary>
+        protected override BitSet CombineFollows(bool exact) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<bool, BitSet> callback = new FakesDelegates.Func<bool, BitSet>(this.CombineFollows);
+                observer.Enter(typeof(BaseRecognizer), callback, exact);
+            }
+            FakesDelegates.Func<bool, BitSet> hook = this.CombineFollowsBoolean;
+            if (hook != null) {
+                return hook(exact);
+            }
+            if (this.___callBase) {
+                return base.CombineFollows(exact);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeRewriter, BitSet>(this, "CombineFollows");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.ComputeContextSensitiveRuleFOLLOW()</summary>
+        protected override BitSet ComputeContextSensitiveRuleFOLLOW() {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<BitSet> callback = new FakesDelegates.Func<BitSet>(this.ComputeContextSensitiveRuleFOLLOW);
+                observer.Enter(typeof(BaseRecognizer), callback);
+            }
+            FakesDelegates.Func<BitSet> hook = this.ComputeContextSensitiveRuleFOLLOW01;
+            if (hook != null) {
+                return hook();
+            }
+            if (this.___callBase) {
+                return base.ComputeContextSensitiveRuleFOLLOW();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeRewriter, BitSet>(this, "ComputeContextSensitiveRuleFOLLOW");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.ComputeErrorRecoverySet()</summary>
+        protected override BitSet ComputeErrorRecoverySet() {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<BitSet> callback = new FakesDelegates.Func<BitSet>(this.ComputeErrorRecoverySet);
+                observer.Enter(typeof(BaseRecognizer), callback);
+            }
+            FakesDelegates.Func<BitSet> hook = this.ComputeErrorRecoverySet01;
+            if (hook != null) {
+                return hook();
+            }
+            if (this.___callBase) {
+                return base.ComputeErrorRecoverySet();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeRewriter, BitSet>(this, "ComputeErrorRecoverySet");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.ConsumeUntil(IIntStream input, BitSet set)</summary>
+        public override void ConsumeUntil(IIntStream input, BitSet set) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action<IIntStream, BitSet> callback = new FakesDelegates.Action<IIntStream, BitSet>(this.ConsumeUntil);
+                observer.Enter(typeof(BaseRecognizer), callback, input, set);
+            }
+            FakesDelegates.Action<IIntStream, BitSet> hook = this.ConsumeUntilIIntStreamBitSet;
+            if (hook != null) {
+                hook(input, set);
+                return;
+            }
+            if (this.___callBase) {
+                base.ConsumeUntil(input, set);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeRewriter>(this, "ConsumeUntil");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.ConsumeUntil(IIntStream input, Int32 tokenType)</summary>
+        public override void ConsumeUntil(IIntStream input, int tokenType) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action<IIntStream, int> callback = new FakesDelegates.Action<IIntStream, int>(this.ConsumeUntil);
+                observer.Enter(typeof(BaseRecognizer), callback, input, tokenType);
+            }
+            FakesDelegates.Action<IIntStream, int> hook = this.ConsumeUntilIIntStreamInt32;
+            if (hook != null) {
+                hook(input, tokenType);
+                return;
+            }
+            if (this.___callBase) {
+                base.ConsumeUntil(input, tokenType);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeRewriter>(this, "ConsumeUntil");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.DisplayRecognitionError(String[] tokenNames, RecognitionException e)</summary>
+        public override void DisplayRecognitionError(string[] tokenNames, RecognitionException e) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action<string[], RecognitionException> callback = new FakesDelegates.Action<string[], RecognitionException>(this.DisplayRecognitionError);
+                observer.Enter(typeof(BaseRecognizer), callback, tokenNames, e);
+            }
+            FakesDelegates.Action<string[], RecognitionException> hook = this.DisplayRecognitionErrorStringArrayRecognitionException;
+            if (hook != null) {
+                hook(tokenNames, e);
+                return;
+            }
+            if (this.___callBase) {
+                base.DisplayRecognitionError(tokenNames, e);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeRewriter>(this, "DisplayRecognitionError");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.EmitErrorMessage(String msg)</summary>
+        public override void EmitErrorMessage(string msg) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action<string> callback = new FakesDelegates.Action<string>(this.EmitErrorMessage);
+                observer.Enter(typeof(BaseRecognizer), callback, msg);
+            }
+            FakesDelegates.Action<string> hook = this.EmitErrorMessageString;
+            if (hook != null) {
+                hook(msg);
+                return;
+            }
+            if (this.___callBase) {
+                base.EmitErrorMessage(msg);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeRewriter>(this, "EmitErrorMessage");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.EndResync()</summary>
+        public override void EndResync() {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.EndResync);
+                observer.Enter(typeof(BaseRecognizer), callback);
+            }
+            FakesDelegates.Action hook = this.EndResync01;
+            if (hook != null) {
+                hook();
+                return;
+            }
+            if (this.___callBase) {
+                base.EndResync();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeRewriter>(this, "EndResync");
+        }
+
+        /// <summary>Sets the stub of TreeParser.GetCurrentInputSymbol(IIntStream input)</summary>
+        protected override object GetCurrentInputSymbol(IIntStream input) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<IIntStream, object> callback = new FakesDelegates.Func<IIntStream, object>(this.GetCurrentInputSymbol);
+                observer.Enter(typeof(TreeParser), callback, input);
+            }
+            FakesDelegates.Func<IIntStream, object> hook = this.GetCurrentInputSymbolIIntStream;
+            if (hook != null) {
+                return hook(input);
+            }
+            if (this.___callBase) {
+                return base.GetCurrentInputSymbol(input);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeRewriter, object>(this, "GetCurrentInputSymbol");
+        }
+
+        /// <summary>Sets the stub of TreeParser.GetErrorHeader(RecognitionException e)</summary>
+        public override string GetErrorHeader(RecognitionException e) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<RecognitionException, string> callback = new FakesDelegates.Func<RecognitionException, string>(this.GetErrorHeader);
+                observer.Enter(typeof(TreeParser), callback, e);
+            }
+            FakesDelegates.Func<RecognitionException, string> hook = this.GetErrorHeaderRecognitionException;
+            if (hook != null) {
+                return hook(e);
+            }
+            if (this.___callBase) {
+                return base.GetErrorHeader(e);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeRewriter, string>(this, "GetErrorHeader");
+        }
+
+        /// <summary>Sets the stub of TreeParser.GetErrorMessage(RecognitionException e, String[] tokenNames)</summary>
+        public override string GetErrorMessage(RecognitionException e, string[] tokenNames) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<RecognitionException, string[], string> callback = new FakesDelegates.Func<RecognitionException, string[], string>(this.GetErrorMessage);
+                observer.Enter(typeof(TreeParser), callback, e, tokenNames);
+            }
+            FakesDelegates.Func<RecognitionException, string[], string> hook = this.GetErrorMessageRecognitionExceptionStringArray;
+            if (hook != null) {
+                return hook(e, tokenNames);
+            }
+            if (this.___callBase) {
+                return base.GetErrorMessage(e, tokenNames);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeRewriter, string>(this, "GetErrorMessage");
+        }
+
+        /// <summary>Sets the stub of TreeParser.GetMissingSymbol(IIntStream input, RecognitionException e, Int32 expectedTokenType, BitSet follow)</summary>
+        protected override object GetMissingSymbol(IIntStream input, RecognitionException e, int expectedTokenType, BitSet follow) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<IIntStream, RecognitionException, int, BitSet, object> callback = new FakesDelegates.Func<IIntStream, RecognitionException, int, BitSet, object>(this.GetMissingSymbol);
+                observer.Enter(typeof(TreeParser), callback, input, e, expectedTokenType, follow);
+            }
+            FakesDelegates.Func<IIntStream, RecognitionException, int, BitSet, object> hook = this.GetMissingSymbolIIntStreamRecognitionExceptionInt32BitSet;
+            if (hook != null) {
+                return hook(input, e, expectedTokenType, follow);
+            }
+            if (this.___callBase) {
+                return base.GetMissingSymbol(input, e, expectedTokenType, follow);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeRewriter, object>(this, "GetMissingSymbol");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.GetRuleMemoizationCacheSize()</summary>
+        public override int GetRuleMemoizationCacheSize() {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<int> callback = new FakesDelegates.Func<int>(this.GetRuleMemoizationCacheSize);
+                observer.Enter(typeof(BaseRecognizer), callback);
+            }
+            FakesDelegates.Func<int> hook = this.GetRuleMemoizationCacheSize01;
+            if (hook != null) {
+                return hook();
+            }
+            if (this.___callBase) {
+                return base.GetRuleMemoizationCacheSize();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeRewriter, int>(this, "GetRuleMemoizationCacheSize");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.GetRuleMemoization(Int32 ruleIndex, Int32 ruleStartIndex)</summary>
+        public override int GetRuleMemoization(int ruleIndex, int ruleStartIndex) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<int, int, int> callback = new FakesDelegates.Func<int, int, int>(this.GetRuleMemoization);
+                observer.Enter(typeof(BaseRecognizer), callback, ruleIndex, ruleStartIndex);
+            }
+            FakesDelegates.Func<int, int, int> hook = this.GetRuleMemoizationInt32Int32;
+            if (hook != null) {
+                return hook(ruleIndex, ruleStartIndex);
+            }
+            if (this.___callBase) {
+                return base.GetRuleMemoization(ruleIndex, ruleStartIndex);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeRewriter, int>(this, "GetRuleMemoization");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.GetTokenErrorDisplay(IToken t)</summary>
+        public override string GetTokenErrorDisplay(IToken t) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<IToken, string> callback = new FakesDelegates.Func<IToken, string>(this.GetTokenErrorDisplay);
+                observer.Enter(typeof(BaseRecognizer), callback, t);
+            }
+            FakesDelegates.Func<IToken, string> hook = this.GetTokenErrorDisplayIToken;
+            if (hook != null) {
+                return hook(t);
+            }
+            if (this.___callBase) {
+                return base.GetTokenErrorDisplay(t);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeRewriter, string>(this, "GetTokenErrorDisplay");
+        }
+
+        /// <summary>Sets the stub of TreeParser.GetTreeNodeStream()</summary>
+        public override ITreeNodeStream GetTreeNodeStream() {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<ITreeNodeStream> callback = new FakesDelegates.Func<ITreeNodeStream>(this.GetTreeNodeStream);
+                observer.Enter(typeof(TreeParser), callback);
+            }
+            FakesDelegates.Func<ITreeNodeStream> hook = this.GetTreeNodeStream01;
+            if (hook != null) {
+                return hook();
+            }
+            if (this.___callBase) {
+                return base.GetTreeNodeStream();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeRewriter, ITreeNodeStream>(this, "GetTreeNodeStream");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.InitDFAs()</summary>
+        protected override void InitDFAs() {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.InitDFAs);
+                observer.Enter(typeof(BaseRecognizer), callback);
+            }
+            FakesDelegates.Action hook = this.InitDFAs01;
+            if (hook != null) {
+                hook();
+                return;
+            }
+            if (this.___callBase) {
+                base.InitDFAs();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeRewriter>(this, "InitDFAs");
+        }
+
+        /// <summary>Sets the stub of TreeParser.MatchAny(IIntStream ignore)</summary>
+        public override void MatchAny(IIntStream ignore) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action<IIntStream> callback = new FakesDelegates.Action<IIntStream>(this.MatchAny);
+                observer.Enter(typeof(TreeParser), callback, ignore);
+            }
+            FakesDelegates.Action<IIntStream> hook = this.MatchAnyIIntStream;
+            if (hook != null) {
+                hook(ignore);
+                return;
+            }
+            if (this.___callBase) {
+                base.MatchAny(ignore);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeRewriter>(this, "MatchAny");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.Match(IIntStream input, Int32 ttype, BitSet follow)</summary>
+        public override object Match(IIntStream input, int ttype, BitSet follow) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<IIntStream, int, BitSet, object> callback = new FakesDelegates.Func<IIntStream, int, BitSet, object>(this.Match);
+                observer.Enter(typeof(BaseRecognizer), callback, input, ttype, follow);
+            }
+            FakesDelegates.Func<IIntStream, int, BitSet, object> hook = this.MatchIIntStreamInt32BitSet;
+            if (hook != null) {
+                return hook(input, ttype, follow);
+            }
+            if (this.___callBase) {
+                return base.Match(input, ttype, follow);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeRewriter, object>(this, "Match");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.Memoize(IIntStream input, Int32 ruleIndex, Int32 ruleStartIndex)</summary>
+        public override void Memoize(IIntStream input, int ruleIndex, int ruleStartIndex) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action<IIntStream, int, int> callback = new FakesDelegates.Action<IIntStream, int, int>(this.Memoize);
+                observer.Enter(typeof(BaseRecognizer), callback, input, ruleIndex, ruleStartIndex);
+            }
+            FakesDelegates.Action<IIntStream, int, int> hook = this.MemoizeIIntStreamInt32Int32;
+            if (hook != null) {
+                hook(input, ruleIndex, ruleStartIndex);
+                return;
+            }
+            if (this.___callBase) {
+                base.Memoize(input, ruleIndex, ruleStartIndex);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeRewriter>(this, "Memoize");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.MismatchIsMissingToken(IIntStream input, BitSet follow)</summary>
+        public override bool MismatchIsMissingToken(IIntStream input, BitSet follow) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<IIntStream, BitSet, bool> callback = new FakesDelegates.Func<IIntStream, BitSet, bool>(this.MismatchIsMissingToken);
+                observer.Enter(typeof(BaseRecognizer), callback, input, follow);
+            }
+            FakesDelegates.Func<IIntStream, BitSet, bool> hook = this.MismatchIsMissingTokenIIntStreamBitSet;
+            if (hook != null) {
+                return hook(input, follow);
+            }
+            if (this.___callBase) {
+                return base.MismatchIsMissingToken(input, follow);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeRewriter, bool>(this, "MismatchIsMissingToken");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.MismatchIsUnwantedToken(IIntStream input, Int32 ttype)</summary>
+        public override bool MismatchIsUnwantedToken(IIntStream input, int ttype) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<IIntStream, int, bool> callback = new FakesDelegates.Func<IIntStream, int, bool>(this.MismatchIsUnwantedToken);
+                observer.Enter(typeof(BaseRecognizer), callback, input, ttype);
+            }
+            FakesDelegates.Func<IIntStream, int, bool> hook = this.MismatchIsUnwantedTokenIIntStreamInt32;
+            if (hook != null) {
+                return hook(input, ttype);
+            }
+            if (this.___callBase) {
+                return base.MismatchIsUnwantedToken(input, ttype);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeRewriter, bool>(this, "MismatchIsUnwantedToken");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.RecoverFromMismatchedSet(IIntStream input, RecognitionException e, BitSet follow)</summary>
+        public override object RecoverFromMismatchedSet(IIntStream input, RecognitionException e, BitSet follow) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<IIntStream, RecognitionException, BitSet, object> callback = new FakesDelegates.Func<IIntStream, RecognitionException, BitSet, object>(this.RecoverFromMismatchedSet);
+                observer.Enter(typeof(BaseRecognizer), callback, input, e, follow);
+            }
+            FakesDelegates.Func<IIntStream, RecognitionException, BitSet, object> hook = this.RecoverFromMismatchedSetIIntStreamRecognitionExceptionBitSet;
+            if (hook != null) {
+                return hook(input, e, follow);
+            }
+            if (this.___callBase) {
+                return base.RecoverFromMismatchedSet(input, e, follow);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeRewriter, object>(this, "RecoverFromMismatchedSet");
+        }
+
+        /// <summary>Sets the stub of TreeParser.RecoverFromMismatchedToken(IIntStream input, Int32 ttype, BitSet follow)</summary>
+        protected override object RecoverFromMismatchedToken(IIntStream input, int ttype, BitSet follow) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<IIntStream, int, BitSet, object> callback = new FakesDelegates.Func<IIntStream, int, BitSet, object>(this.RecoverFromMismatchedToken);
+                observer.Enter(typeof(TreeParser), callback, input, ttype, follow);
+            }
+            FakesDelegates.Func<IIntStream, int, BitSet, object> hook = this.RecoverFromMismatchedTokenIIntStreamInt32BitSet;
+            if (hook != null) {
+                return hook(input, ttype, follow);
+            }
+            if (this.___callBase) {
+                return base.RecoverFromMismatchedToken(input, ttype, follow);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeRewriter, object>(this, "RecoverFromMismatchedToken");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.Recover(IIntStream input, RecognitionException re)</summary>
+        public override void Recover(IIntStream input, RecognitionException re) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action<IIntStream, RecognitionException> callback = new FakesDelegates.Action<IIntStream, RecognitionException>(this.Recover);
+                observer.Enter(typeof(BaseRecognizer), callback, input, re);
+            }
+            FakesDelegates.Action<IIntStream, RecognitionException> hook = this.RecoverIIntStreamRecognitionException;
+            if (hook != null) {
+                hook(input, re);
+                return;
+            }
+            if (this.___callBase) {
+                base.Recover(input, re);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeRewriter>(this, "Recover");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.ReportError(RecognitionException e)</summary>
+        public override void ReportError(RecognitionException e) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action<RecognitionException> callback = new FakesDelegates.Action<RecognitionException>(this.ReportError);
+                observer.Enter(typeof(BaseRecognizer), callback, e);
+            }
+            FakesDelegates.Action<RecognitionException> hook = this.ReportErrorRecognitionException;
+            if (hook != null) {
+                hook(e);
+                return;
+            }
+            if (this.___callBase) {
+                base.ReportError(e);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeRewriter>(this, "ReportError");
+        }
+
+        /// <summary>Sets the stub of TreeParser.Reset()</summary>
+        public override void Reset() {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.Reset);
+                observer.Enter(typeof(TreeParser), callback);
+            }
+            FakesDelegates.Action hook = this.Reset01;
+            if (hook != null) {
+                hook();
+                return;
+            }
+            if (this.___callBase) {
+                base.Reset();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeRewriter>(this, "Reset");
+        }
+
+        /// <summary>Sets the stub of TreeParser.SetTreeNodeStream(ITreeNodeStream input)</summary>
+        public override void SetTreeNodeStream(ITreeNodeStream input) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action<ITreeNodeStream> callback = new FakesDelegates.Action<ITreeNodeStream>(this.SetTreeNodeStream);
+                observer.Enter(typeof(TreeParser), callback, input);
+            }
+            FakesDelegates.Action<ITreeNodeStream> hook = this.SetTreeNodeStreamITreeNodeStream;
+            if (hook != null) {
+                hook(input);
+                return;
+            }
+            if (this.___callBase) {
+                base.SetTreeNodeStream(input);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeRewriter>(this, "SetTreeNodeStream");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.ToStrings(ICollection tokens)</summary>
+        public override List<string> ToStrings(ICollection<IToken> tokens) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<ICollection<IToken>, List<string>> callback = new FakesDelegates.Func<ICollection<IToken>, List<string>>(this.ToStrings);
+                observer.Enter(typeof(BaseRecognizer), callback, tokens);
+            }
+            FakesDelegates.Func<ICollection<IToken>, List<string>> hook = this.ToStringsICollectionOfIToken;
+            if (hook != null) {
+                return hook(tokens);
+            }
+            if (this.___callBase) {
+                return base.ToStrings(tokens);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeRewriter, List<string>>(this, "ToStrings");
+        }
     }
 }

@@ -1042,5 +1042,375 @@ namespace Antlr.Runtime.Tree.Fakes
 				fallbackBehavior.VoidResult<global::Antlr.Runtime.Tree.Fakes.StubCommonTreeNodeStream>(this, "set_UniqueNavigationNodes");
 			}
 		}
+
+		/// <summary>Sets the stub of FastQueue`1.Clear()</summary>
+		public override void Clear()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Clear);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.FastQueue<global::System.Object>), callback);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Clear01;
+			if (hook != null)
+			{
+				hook();
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.Clear();
+				return;
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			behavior.VoidResult<StubCommonTreeNodeStream>(this, "Clear");
+		}
+
+		/// <summary>Sets the stub of LookaheadStream`1.Consume()</summary>
+		public override void Consume()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Consume);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.LookaheadStream<global::System.Object>), callback);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Consume01;
+			if (hook != null)
+			{
+				hook();
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.Consume();
+				return;
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			behavior.VoidResult<StubCommonTreeNodeStream>(this, "Consume");
+		}
+
+		/// <summary>Sets the stub of FastQueue`1.Peek()</summary>
+		public override object Peek()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Peek);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.FastQueue<global::System.Object>), callback);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hook = this.Peek01;
+			if (hook != null)
+			{
+				return hook();
+			}
+			if (this.___callBase)
+			{
+				return base.Peek();
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			return behavior.Result<StubCommonTreeNodeStream, object>(this, "Peek");
+		}
+
+		/// <summary>Sets the stub of LookaheadStream`1.Rewind(Int32 marker)</summary>
+		public override void Rewind(int marker)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Rewind);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.LookaheadStream<global::System.Object>), callback, marker);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.RewindInt32;
+			if (hook != null)
+			{
+				hook(marker);
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.Rewind(marker);
+				return;
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			behavior.VoidResult<StubCommonTreeNodeStream>(this, "Rewind");
+		}
+
+		/// <summary>Sets the stub of CommonTreeNodeStream.NextElement()</summary>
+		public override object NextElement()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.NextElement);
+				observer.Enter(typeof(global::Antlr.Runtime.Tree.CommonTreeNodeStream), callback);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hook = this.NextElement01;
+			if (hook != null)
+			{
+				return hook();
+			}
+			if (this.___callBase)
+			{
+				return base.NextElement();
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			return behavior.Result<StubCommonTreeNodeStream, object>(this, "NextElement");
+		}
+
+		/// <summary>Sets the stub of LookaheadStream`1.Release(Int32 marker)</summary>
+		public override void Release(int marker)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Release);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.LookaheadStream<global::System.Object>), callback, marker);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.ReleaseInt32;
+			if (hook != null)
+			{
+				hook(marker);
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.Release(marker);
+				return;
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			behavior.VoidResult<StubCommonTreeNodeStream>(this, "Release");
+		}
+
+		/// <summary>Sets the stub of LookaheadStream`1.Mark()</summary>
+		public override int Mark()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.Mark);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.LookaheadStream<global::System.Object>), callback);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> hook = this.Mark01;
+			if (hook != null)
+			{
+				return hook();
+			}
+			if (this.___callBase)
+			{
+				return base.Mark();
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			return behavior.Result<StubCommonTreeNodeStream, int>(this, "Mark");
+		}
+
+		/// <summary>Sets the stub of CommonTreeNodeStream.Dequeue()</summary>
+		public override object Dequeue()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Dequeue);
+				observer.Enter(typeof(global::Antlr.Runtime.Tree.CommonTreeNodeStream), callback);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hook = this.Dequeue01;
+			if (hook != null)
+			{
+				return hook();
+			}
+			if (this.___callBase)
+			{
+				return base.Dequeue();
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			return behavior.Result<StubCommonTreeNodeStream, object>(this, "Dequeue");
+		}
+
+		/// <summary>Sets the stub of LookaheadStream`1.Rewind()</summary>
+		public override void Rewind()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Rewind);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.LookaheadStream<global::System.Object>), callback);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Rewind01;
+			if (hook != null)
+			{
+				hook();
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.Rewind();
+				return;
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			behavior.VoidResult<StubCommonTreeNodeStream>(this, "Rewind");
+		}
+
+		/// <summary>Sets the stub of LookaheadStream`1.LB(Int32 k)</summary>
+		protected override object LB(int k)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object>(this.LB);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.LookaheadStream<global::System.Object>), callback, k);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> hook = this.LBInt32;
+			if (hook != null)
+			{
+				return hook(k);
+			}
+			if (this.___callBase)
+			{
+				return base.LB(k);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			return behavior.Result<StubCommonTreeNodeStream, object>(this, "LB");
+		}
+
+		/// <summary>Sets the stub of LookaheadStream`1.LT(Int32 k)</summary>
+		public override object LT(int k)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object>(this.LT);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.LookaheadStream<global::System.Object>), callback, k);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> hook = this.LTInt32;
+			if (hook != null)
+			{
+				return hook(k);
+			}
+			if (this.___callBase)
+			{
+				return base.LT(k);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			return behavior.Result<StubCommonTreeNodeStream, object>(this, "LT");
+		}
+
+		/// <summary>Sets the stub of LookaheadStream`1.SyncAhead(Int32 need)</summary>
+		protected override void SyncAhead(int need)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.SyncAhead);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.LookaheadStream<global::System.Object>), callback, need);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.SyncAheadInt32;
+			if (hook != null)
+			{
+				hook(need);
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.SyncAhead(need);
+				return;
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			behavior.VoidResult<StubCommonTreeNodeStream>(this, "SyncAhead");
+		}
+
+		/// <summary>Sets the stub of LookaheadStream`1.Seek(Int32 index)</summary>
+		public override void Seek(int index)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Seek);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.LookaheadStream<global::System.Object>), callback, index);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.SeekInt32;
+			if (hook != null)
+			{
+				hook(index);
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.Seek(index);
+				return;
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			behavior.VoidResult<StubCommonTreeNodeStream>(this, "Seek");
+		}
+
+		/// <summary>Sets the stub of LookaheadStream`1.Fill(Int32 n)</summary>
+		public override void Fill(int n)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Fill);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.LookaheadStream<global::System.Object>), callback, n);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.FillInt32;
+			if (hook != null)
+			{
+				hook(n);
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.Fill(n);
+				return;
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			behavior.VoidResult<StubCommonTreeNodeStream>(this, "Fill");
+		}
+
+		/// <summary>Sets the stub of CommonTreeNodeStream.IsEndOfFile(Object o)</summary>
+		public override bool IsEndOfFile(object o)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.IsEndOfFile);
+				observer.Enter(typeof(global::Antlr.Runtime.Tree.CommonTreeNodeStream), callback, o);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> hook = this.IsEndOfFileObject;
+			if (hook != null)
+			{
+				return hook(o);
+			}
+			if (this.___callBase)
+			{
+				return base.IsEndOfFile(o);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			return behavior.Result<StubCommonTreeNodeStream, bool>(this, "IsEndOfFile");
+		}
+
+		/// <summary>Sets the stub of FastQueue`1.Enqueue(Object o)</summary>
+		public override void Enqueue(object o)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(this.Enqueue);
+				observer.Enter(typeof(global::Antlr.Runtime.Misc.FastQueue<global::System.Object>), callback, o);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> hook = this.EnqueueObject;
+			if (hook != null)
+			{
+				hook(o);
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.Enqueue(o);
+				return;
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			behavior.VoidResult<StubCommonTreeNodeStream>(this, "Enqueue");
+		}
 	}
 }

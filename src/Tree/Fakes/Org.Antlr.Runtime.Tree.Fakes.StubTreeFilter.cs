@@ -944,5 +944,713 @@ namespace Antlr.Runtime.Tree.Fakes
         
         /// <summary>Sets the stub of BaseRecognizer.ToStrings(ICollection`1 tokens)</summary>
         public FakesDelegates.Func<ICollection<global::Antlr.Runtime.IToken>, List<string>> ToStringsICollectionOfIToken;
+
+        /// <summary>Sets the stub of BaseRecognizer.AlreadyParsedRule(IIntStream input, Int32 ruleIndex)</summary>
+        public override bool AlreadyParsedRule(global::Antlr.Runtime.IIntStream input, int ruleIndex)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, bool> callback = new FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, bool>(this.AlreadyParsedRule);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, ruleIndex);
+            }
+            FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, bool> hook = this.AlreadyParsedRuleIIntStreamInt32;
+            if (hook != null)
+            {
+                return hook(input, ruleIndex);
+            }
+            if (this.___callBase)
+            {
+                return base.AlreadyParsedRule(input, ruleIndex);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeFilter, bool>(this, "AlreadyParsedRule");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.CombineFollows(Boolean exact)</summary>
+        protected override global::Antlr.Runtime.BitSet CombineFollows(bool exact)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<bool, global::Antlr.Runtime.BitSet> callback = new FakesDelegates.Func<bool, global::Antlr.Runtime.BitSet>(this.CombineFollows);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, exact);
+            }
+            FakesDelegates.Func<bool, global::Antlr.Runtime.BitSet> hook = this.CombineFollowsBoolean;
+            if (hook != null)
+            {
+                return hook(exact);
+            }
+            if (this.___callBase)
+            {
+                return base.CombineFollows(exact);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeFilter, global::Antlr.Runtime.BitSet>(this, "CombineFollows");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.ComputeContextSensitiveRuleFOLLOW()</summary>
+        protected override global::Antlr.Runtime.BitSet ComputeContextSensitiveRuleFOLLOW()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<global::Antlr.Runtime.BitSet> callback = new FakesDelegates.Func<global::Antlr.Runtime.BitSet>(this.ComputeContextSensitiveRuleFOLLOW);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback);
+            }
+            FakesDelegates.Func<global::Antlr.Runtime.BitSet> hook = this.ComputeContextSensitiveRuleFOLLOW01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.ComputeContextSensitiveRuleFOLLOW();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeFilter, global::Antlr.Runtime.BitSet>(this, "ComputeContextSensitiveRuleFOLLOW");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.ComputeErrorRecoverySet()</summary>
+        protected override global::Antlr.Runtime.BitSet ComputeErrorRecoverySet()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<global::Antlr.Runtime.BitSet> callback = new FakesDelegates.Func<global::Antlr.Runtime.BitSet>(this.ComputeErrorRecoverySet);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback);
+            }
+            FakesDelegates.Func<global::Antlr.Runtime.BitSet> hook = this.ComputeErrorRecoverySet01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.ComputeErrorRecoverySet();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeFilter, global::Antlr.Runtime.BitSet>(this, "ComputeErrorRecoverySet");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.ConsumeUntil(IIntStream input, BitSet set)</summary>
+        public override void ConsumeUntil(global::Antlr.Runtime.IIntStream input, global::Antlr.Runtime.BitSet set)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet> callback = new FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet>(this.ConsumeUntil);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, set);
+            }
+            FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet> hook = this.ConsumeUntilIIntStreamBitSet;
+            if (hook != null)
+            {
+                hook(input, set);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ConsumeUntil(input, set);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeFilter>(this, "ConsumeUntil");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.ConsumeUntil(IIntStream input, Int32 tokenType)</summary>
+        public override void ConsumeUntil(global::Antlr.Runtime.IIntStream input, int tokenType)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<global::Antlr.Runtime.IIntStream, int> callback = new FakesDelegates.Action<global::Antlr.Runtime.IIntStream, int>(this.ConsumeUntil);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, tokenType);
+            }
+            FakesDelegates.Action<global::Antlr.Runtime.IIntStream, int> hook = this.ConsumeUntilIIntStreamInt32;
+            if (hook != null)
+            {
+                hook(input, tokenType);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ConsumeUntil(input, tokenType);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeFilter>(this, "ConsumeUntil");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.BeginResync()</summary>
+        public override void BeginResync()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.BeginResync);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback);
+            }
+            FakesDelegates.Action hook = this.BeginResync01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.BeginResync();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeFilter>(this, "BeginResync");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.EndResync()</summary>
+        public override void EndResync()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.EndResync);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback);
+            }
+            FakesDelegates.Action hook = this.EndResync01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.EndResync();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeFilter>(this, "EndResync");
+        }
+
+        /// <summary>Sets the stub of TreeParser.GetCurrentInputSymbol(IIntStream input)</summary>
+        protected override object GetCurrentInputSymbol(global::Antlr.Runtime.IIntStream input)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<global::Antlr.Runtime.IIntStream, object> callback = new FakesDelegates.Func<global::Antlr.Runtime.IIntStream, object>(this.GetCurrentInputSymbol);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.TreeParser), callback, input);
+            }
+            FakesDelegates.Func<global::Antlr.Runtime.IIntStream, object> hook = this.GetCurrentInputSymbolIIntStream;
+            if (hook != null)
+            {
+                return hook(input);
+            }
+            if (this.___callBase)
+            {
+                return base.GetCurrentInputSymbol(input);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeFilter, object>(this, "GetCurrentInputSymbol");
+        }
+
+        /// <summary>Sets the stub of TreeParser.GetErrorHeader(RecognitionException e)</summary>
+        public override string GetErrorHeader(global::Antlr.Runtime.RecognitionException e)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<global::Antlr.Runtime.RecognitionException, string> callback = new FakesDelegates.Func<global::Antlr.Runtime.RecognitionException, string>(this.GetErrorHeader);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.TreeParser), callback, e);
+            }
+            FakesDelegates.Func<global::Antlr.Runtime.RecognitionException, string> hook = this.GetErrorHeaderRecognitionException;
+            if (hook != null)
+            {
+                return hook(e);
+            }
+            if (this.___callBase)
+            {
+                return base.GetErrorHeader(e);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeFilter, string>(this, "GetErrorHeader");
+        }
+
+        /// <summary>Sets the stub of TreeParser.GetErrorMessage(RecognitionException e, String[] tokenNames)</summary>
+        public override string GetErrorMessage(global::Antlr.Runtime.RecognitionException e, string[] tokenNames)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<global::Antlr.Runtime.RecognitionException, string[], string> callback = new FakesDelegates.Func<global::Antlr.Runtime.RecognitionException, string[], string>(this.GetErrorMessage);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.TreeParser), callback, e, tokenNames);
+            }
+            FakesDelegates.Func<global::Antlr.Runtime.RecognitionException, string[], string> hook = this.GetErrorMessageRecognitionExceptionStringArray;
+            if (hook != null)
+            {
+                return hook(e, tokenNames);
+            }
+            if (this.___callBase)
+            {
+                return base.GetErrorMessage(e, tokenNames);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeFilter, string>(this, "GetErrorMessage");
+        }
+
+        /// <summary>Sets the stub of TreeParser.GetMissingSymbol(IIntStream input, RecognitionException e, Int32 expectedTokenType, BitSet follow)</summary>
+        protected override object GetMissingSymbol(global::Antlr.Runtime.IIntStream input, global::Antlr.Runtime.RecognitionException e, int expectedTokenType, global::Antlr.Runtime.BitSet follow)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, int, global::Antlr.Runtime.BitSet, object> callback = new FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, int, global::Antlr.Runtime.BitSet, object>(this.GetMissingSymbol);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.TreeParser), callback, input, e, expectedTokenType, follow);
+            }
+            FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, int, global::Antlr.Runtime.BitSet, object> hook = this.GetMissingSymbolIIntStreamRecognitionExceptionInt32BitSet;
+            if (hook != null)
+            {
+                return hook(input, e, expectedTokenType, follow);
+            }
+            if (this.___callBase)
+            {
+                return base.GetMissingSymbol(input, e, expectedTokenType, follow);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeFilter, object>(this, "GetMissingSymbol");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.GetRuleMemoization(Int32 ruleIndex, Int32 ruleStartIndex)</summary>
+        public override int GetRuleMemoization(int ruleIndex, int ruleStartIndex)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, int, int> callback = new FakesDelegates.Func<int, int, int>(this.GetRuleMemoization);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, ruleIndex, ruleStartIndex);
+            }
+            FakesDelegates.Func<int, int, int> hook = this.GetRuleMemoizationInt32Int32;
+            if (hook != null)
+            {
+                return hook(ruleIndex, ruleStartIndex);
+            }
+            if (this.___callBase)
+            {
+                return base.GetRuleMemoization(ruleIndex, ruleStartIndex);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeFilter, int>(this, "GetRuleMemoization");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.GetRuleMemoizationCacheSize()</summary>
+        public override int GetRuleMemoizationCacheSize()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int> callback = new FakesDelegates.Func<int>(this.GetRuleMemoizationCacheSize);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback);
+            }
+            FakesDelegates.Func<int> hook = this.GetRuleMemoizationCacheSize01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.GetRuleMemoizationCacheSize();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeFilter, int>(this, "GetRuleMemoizationCacheSize");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.GetTokenErrorDisplay(IToken t)</summary>
+        public override string GetTokenErrorDisplay(global::Antlr.Runtime.IToken t)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<global::Antlr.Runtime.IToken, string> callback = new FakesDelegates.Func<global::Antlr.Runtime.IToken, string>(this.GetTokenErrorDisplay);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, t);
+            }
+            FakesDelegates.Func<global::Antlr.Runtime.IToken, string> hook = this.GetTokenErrorDisplayIToken;
+            if (hook != null)
+            {
+                return hook(t);
+            }
+            if (this.___callBase)
+            {
+                return base.GetTokenErrorDisplay(t);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeFilter, string>(this, "GetTokenErrorDisplay");
+        }
+
+        /// <summary>Sets the stub of TreeParser.GetTreeNodeStream()</summary>
+        public override global::Antlr.Runtime.Tree.ITreeNodeStream GetTreeNodeStream()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<global::Antlr.Runtime.Tree.ITreeNodeStream> callback = new FakesDelegates.Func<global::Antlr.Runtime.Tree.ITreeNodeStream>(this.GetTreeNodeStream);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.TreeParser), callback);
+            }
+            FakesDelegates.Func<global::Antlr.Runtime.Tree.ITreeNodeStream> hook = this.GetTreeNodeStream01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.GetTreeNodeStream();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeFilter, global::Antlr.Runtime.Tree.ITreeNodeStream>(this, "GetTreeNodeStream");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.InitDFAs()</summary>
+        protected override void InitDFAs()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.InitDFAs);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback);
+            }
+            FakesDelegates.Action hook = this.InitDFAs01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.InitDFAs();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeFilter>(this, "InitDFAs");
+        }
+
+        /// <summary>Sets the stub of TreeParser.MatchAny(IIntStream ignore)</summary>
+        public override void MatchAny(global::Antlr.Runtime.IIntStream ignore)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<global::Antlr.Runtime.IIntStream> callback = new FakesDelegates.Action<global::Antlr.Runtime.IIntStream>(this.MatchAny);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.TreeParser), callback, ignore);
+            }
+            FakesDelegates.Action<global::Antlr.Runtime.IIntStream> hook = this.MatchAnyIIntStream;
+            if (hook != null)
+            {
+                hook(ignore);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.MatchAny(ignore);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeFilter>(this, "MatchAny");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.Match(IIntStream input, Int32 ttype, BitSet follow)</summary>
+        public override object Match(global::Antlr.Runtime.IIntStream input, int ttype, global::Antlr.Runtime.BitSet follow)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, global::Antlr.Runtime.BitSet, object> callback = new FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, global::Antlr.Runtime.BitSet, object>(this.Match);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, ttype, follow);
+            }
+            FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, global::Antlr.Runtime.BitSet, object> hook = this.MatchIIntStreamInt32BitSet;
+            if (hook != null)
+            {
+                return hook(input, ttype, follow);
+            }
+            if (this.___callBase)
+            {
+                return base.Match(input, ttype, follow);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeFilter, object>(this, "Match");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.Memoize(IIntStream input, Int32 ruleIndex, Int32 ruleStartIndex)</summary>
+        public override void Memoize(global::Antlr.Runtime.IIntStream input, int ruleIndex, int ruleStartIndex)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<global::Antlr.Runtime.IIntStream, int, int> callback = new FakesDelegates.Action<global::Antlr.Runtime.IIntStream, int, int>(this.Memoize);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, ruleIndex, ruleStartIndex);
+            }
+            FakesDelegates.Action<global::Antlr.Runtime.IIntStream, int, int> hook = this.MemoizeIIntStreamInt32Int32;
+            if (hook != null)
+            {
+                hook(input, ruleIndex, ruleStartIndex);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Memoize(input, ruleIndex, ruleStartIndex);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeFilter>(this, "Memoize");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.MismatchIsMissingToken(IIntStream input, BitSet follow)</summary>
+        public override bool MismatchIsMissingToken(global::Antlr.Runtime.IIntStream input, global::Antlr.Runtime.BitSet follow)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet, bool> callback = new FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet, bool>(this.MismatchIsMissingToken);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, follow);
+            }
+            FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.BitSet, bool> hook = this.MismatchIsMissingTokenIIntStreamBitSet;
+            if (hook != null)
+            {
+                return hook(input, follow);
+            }
+            if (this.___callBase)
+            {
+                return base.MismatchIsMissingToken(input, follow);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeFilter, bool>(this, "MismatchIsMissingToken");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.MismatchIsUnwantedToken(IIntStream input, Int32 ttype)</summary>
+        public override bool MismatchIsUnwantedToken(global::Antlr.Runtime.IIntStream input, int ttype)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, bool> callback = new FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, bool>(this.MismatchIsUnwantedToken);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, ttype);
+            }
+            FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, bool> hook = this.MismatchIsUnwantedTokenIIntStreamInt32;
+            if (hook != null)
+            {
+                return hook(input, ttype);
+            }
+            if (this.___callBase)
+            {
+                return base.MismatchIsUnwantedToken(input, ttype);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeFilter, bool>(this, "MismatchIsUnwantedToken");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.RecoverFromMismatchedSet(IIntStream input, RecognitionException e, BitSet follow)</summary>
+        public override object RecoverFromMismatchedSet(global::Antlr.Runtime.IIntStream input, global::Antlr.Runtime.RecognitionException e, global::Antlr.Runtime.BitSet follow)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, global::Antlr.Runtime.BitSet, object> callback = new FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, global::Antlr.Runtime.BitSet, object>(this.RecoverFromMismatchedSet);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, e, follow);
+            }
+            FakesDelegates.Func<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException, global::Antlr.Runtime.BitSet, object> hook = this.RecoverFromMismatchedSetIIntStreamRecognitionExceptionBitSet;
+            if (hook != null)
+            {
+                return hook(input, e, follow);
+            }
+            if (this.___callBase)
+            {
+                return base.RecoverFromMismatchedSet(input, e, follow);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeFilter, object>(this, "RecoverFromMismatchedSet");
+        }
+
+        /// <summary>Sets the stub of TreeParser.RecoverFromMismatchedToken(IIntStream input, Int32 ttype, BitSet follow)</summary>
+        protected override object RecoverFromMismatchedToken(global::Antlr.Runtime.IIntStream input, int ttype, global::Antlr.Runtime.BitSet follow)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, global::Antlr.Runtime.BitSet, object> callback = new FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, global::Antlr.Runtime.BitSet, object>(this.RecoverFromMismatchedToken);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.TreeParser), callback, input, ttype, follow);
+            }
+            FakesDelegates.Func<global::Antlr.Runtime.IIntStream, int, global::Antlr.Runtime.BitSet, object> hook = this.RecoverFromMismatchedTokenIIntStreamInt32BitSet;
+            if (hook != null)
+            {
+                return hook(input, ttype, follow);
+            }
+            if (this.___callBase)
+            {
+                return base.RecoverFromMismatchedToken(input, ttype, follow);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeFilter, object>(this, "RecoverFromMismatchedToken");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.Recover(IIntStream input, RecognitionException re)</summary>
+        public override void Recover(global::Antlr.Runtime.IIntStream input, global::Antlr.Runtime.RecognitionException re)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException> callback = new FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException>(this.Recover);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, input, re);
+            }
+            FakesDelegates.Action<global::Antlr.Runtime.IIntStream, global::Antlr.Runtime.RecognitionException> hook = this.RecoverIIntStreamRecognitionException;
+            if (hook != null)
+            {
+                hook(input, re);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Recover(input, re);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeFilter>(this, "Recover");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.ReportError(RecognitionException e)</summary>
+        public override void ReportError(global::Antlr.Runtime.RecognitionException e)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<global::Antlr.Runtime.RecognitionException> callback = new FakesDelegates.Action<global::Antlr.Runtime.RecognitionException>(this.ReportError);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, e);
+            }
+            FakesDelegates.Action<global::Antlr.Runtime.RecognitionException> hook = this.ReportErrorRecognitionException;
+            if (hook != null)
+            {
+                hook(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ReportError(e);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeFilter>(this, "ReportError");
+        }
+
+        /// <summary>Sets the stub of TreeParser.Reset()</summary>
+        public override void Reset()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.Reset);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.TreeParser), callback);
+            }
+            FakesDelegates.Action hook = this.Reset01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Reset();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeFilter>(this, "Reset");
+        }
+
+        /// <summary>Sets the stub of TreeParser.SetTreeNodeStream(ITreeNodeStream input)</summary>
+        public override void SetTreeNodeStream(global::Antlr.Runtime.Tree.ITreeNodeStream input)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<global::Antlr.Runtime.Tree.ITreeNodeStream> callback = new FakesDelegates.Action<global::Antlr.Runtime.Tree.ITreeNodeStream>(this.SetTreeNodeStream);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.TreeParser), callback, input);
+            }
+            FakesDelegates.Action<global::Antlr.Runtime.Tree.ITreeNodeStream> hook = this.SetTreeNodeStreamITreeNodeStream;
+            if (hook != null)
+            {
+                hook(input);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SetTreeNodeStream(input);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeFilter>(this, "SetTreeNodeStream");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.DisplayRecognitionError(String[] tokenNames, RecognitionException e)</summary>
+        public override void DisplayRecognitionError(string[] tokenNames, global::Antlr.Runtime.RecognitionException e)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<string[], global::Antlr.Runtime.RecognitionException> callback = new FakesDelegates.Action<string[], global::Antlr.Runtime.RecognitionException>(this.DisplayRecognitionError);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, tokenNames, e);
+            }
+            FakesDelegates.Action<string[], global::Antlr.Runtime.RecognitionException> hook = this.DisplayRecognitionErrorStringArrayRecognitionException;
+            if (hook != null)
+            {
+                hook(tokenNames, e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.DisplayRecognitionError(tokenNames, e);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeFilter>(this, "DisplayRecognitionError");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.EmitErrorMessage(String msg)</summary>
+        public override void EmitErrorMessage(string msg)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<string> callback = new FakesDelegates.Action<string>(this.EmitErrorMessage);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, msg);
+            }
+            FakesDelegates.Action<string> hook = this.EmitErrorMessageString;
+            if (hook != null)
+            {
+                hook(msg);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.EmitErrorMessage(msg);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeFilter>(this, "EmitErrorMessage");
+        }
+
+        /// <summary>Sets the stub of BaseRecognizer.ToStrings(ICollection tokens)</summary>
+        public override List<string> ToStrings(ICollection<global::Antlr.Runtime.IToken> tokens)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<ICollection<global::Antlr.Runtime.IToken>, List<string>> callback = new FakesDelegates.Func<ICollection<global::Antlr.Runtime.IToken>, List<string>>(this.ToStrings);
+                observer.Enter(typeof(global::Antlr.Runtime.BaseRecognizer), callback, tokens);
+            }
+            FakesDelegates.Func<ICollection<global::Antlr.Runtime.IToken>, List<string>> hook = this.ToStringsICollectionOfIToken;
+            if (hook != null)
+            {
+                return hook(tokens);
+            }
+            if (this.___callBase)
+            {
+                return base.ToStrings(tokens);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeFilter, List<string>>(this, "ToStrings");
+        }
     }
 }

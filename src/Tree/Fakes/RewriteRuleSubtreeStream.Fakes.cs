@@ -279,5 +279,141 @@ namespace Antlr.Runtime.Tree.Fakes
 
         #endregion
         #endregion
+
+        /// <summary>Sets the stub of RewriteRuleElementStream.Add(Object el)</summary>
+        public override void Add(object el)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<object> callback = new FakesDelegates.Action<object>(this.Add);
+                observer.Enter(typeof(RewriteRuleElementStream), callback, el);
+            }
+            FakesDelegates.Action<object> hook = this.AddObject;
+            if (hook != null)
+            {
+                hook(el);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Add(el);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRewriteRuleSubtreeStream>(this, "Add");
+        }
+
+        /// <summary>Sets the stub of RewriteRuleSubtreeStream.Dup(Object el)</summary>
+        protected override object Dup(object el)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<object, object> callback = new FakesDelegates.Func<object, object>(this.Dup);
+                observer.Enter(typeof(RewriteRuleSubtreeStream), callback, el);
+            }
+            FakesDelegates.Func<object, object> hook = this.DupObject;
+            if (hook != null)
+            {
+                return hook(el);
+            }
+            if (this.___callBase)
+            {
+                return base.Dup(el);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubRewriteRuleSubtreeStream, object>(this, "Dup");
+        }
+
+        /// <summary>Sets the stub of RewriteRuleElementStream.NextCore()</summary>
+        protected override object NextCore()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<object> callback = new FakesDelegates.Func<object>(this.NextCore);
+                observer.Enter(typeof(RewriteRuleElementStream), callback);
+            }
+            FakesDelegates.Func<object> hook = this.NextCore01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.NextCore();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubRewriteRuleSubtreeStream, object>(this, "NextCore");
+        }
+
+        /// <summary>Sets the stub of RewriteRuleElementStream.NextTree()</summary>
+        public override object NextTree()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<object> callback = new FakesDelegates.Func<object>(this.NextTree);
+                observer.Enter(typeof(RewriteRuleElementStream), callback);
+            }
+            FakesDelegates.Func<object> hook = this.NextTree01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.NextTree();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubRewriteRuleSubtreeStream, object>(this, "NextTree");
+        }
+
+        /// <summary>Sets the stub of RewriteRuleElementStream.Reset()</summary>
+        public override void Reset()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.Reset);
+                observer.Enter(typeof(RewriteRuleElementStream), callback);
+            }
+            FakesDelegates.Action hook = this.Reset01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Reset();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRewriteRuleSubtreeStream>(this, "Reset");
+        }
+
+        /// <summary>Sets the stub of RewriteRuleElementStream.ToTree(Object el)</summary>
+        protected override object ToTree(object el)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<object, object> callback = new FakesDelegates.Func<object, object>(this.ToTree);
+                observer.Enter(typeof(RewriteRuleElementStream), callback, el);
+            }
+            FakesDelegates.Func<object, object> hook = this.ToTreeObject;
+            if (hook != null)
+            {
+                return hook(el);
+            }
+            if (this.___callBase)
+            {
+                return base.ToTree(el);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubRewriteRuleSubtreeStream, object>(this, "ToTree");
+        }
     }
 }

@@ -1047,5 +1047,419 @@ namespace Antlr.Runtime.Tree.Fakes
     
     /// <summary>Sets the setter stub of CommonErrorNode.Type</summary>
     public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> TypeSetInt32;
+
+    /// <summary>Sets the stub of BaseTree.AddChild(ITree t)</summary>
+    public override void AddChild(global::Antlr.Runtime.Tree.ITree t)
+    {
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+      if (observer != null)
+      {
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.Tree.ITree> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.Tree.ITree>(this.AddChild);
+        observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, t);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.Tree.ITree> hook = this.AddChildITree;
+      if (hook != null)
+      {
+        hook(t);
+        return;
+      }
+      if (this.___callBase)
+      {
+        base.AddChild(t);
+        return;
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+      behavior.VoidResult<StubCommonErrorNode>(this, "AddChild");
+    }
+
+    /// <summary>Sets the stub of BaseTree.AddChildren(IEnumerable kids)</summary>
+    public override void AddChildren(global::System.Collections.Generic.IEnumerable<global::Antlr.Runtime.Tree.ITree> kids)
+    {
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+      if (observer != null)
+      {
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.IEnumerable<global::Antlr.Runtime.Tree.ITree>> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.IEnumerable<global::Antlr.Runtime.Tree.ITree>>(this.AddChildren);
+        observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, kids);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.IEnumerable<global::Antlr.Runtime.Tree.ITree>> hook = this.AddChildrenIEnumerableOfITree;
+      if (hook != null)
+      {
+        hook(kids);
+        return;
+      }
+      if (this.___callBase)
+      {
+        base.AddChildren(kids);
+        return;
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+      behavior.VoidResult<StubCommonErrorNode>(this, "AddChildren");
+    }
+
+    /// <summary>Sets the stub of BaseTree.CreateChildrenList()</summary>
+    protected override global::System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree> CreateChildrenList()
+    {
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+      if (observer != null)
+      {
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree>> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree>>(this.CreateChildrenList);
+        observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree>> hook = this.CreateChildrenList01;
+      if (hook != null)
+      {
+        return hook();
+      }
+      if (this.___callBase)
+      {
+        return base.CreateChildrenList();
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+      return behavior.Result<StubCommonErrorNode, global::System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree>>(this, "CreateChildrenList");
+    }
+
+    /// <summary>Sets the stub of BaseTree.DeleteChild(Int32 i)</summary>
+    public override object DeleteChild(int i)
+    {
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+      if (observer != null)
+      {
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object>(this.DeleteChild);
+        observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, i);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> hook = this.DeleteChildInt32;
+      if (hook != null)
+      {
+        return hook(i);
+      }
+      if (this.___callBase)
+      {
+        return base.DeleteChild(i);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+      return behavior.Result<StubCommonErrorNode, object>(this, "DeleteChild");
+    }
+
+    /// <summary>Sets the stub of CommonTree.DupNode()</summary>
+    public override global::Antlr.Runtime.Tree.ITree DupNode()
+    {
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+      if (observer != null)
+      {
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.Tree.ITree> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.Tree.ITree>(this.DupNode);
+        observer.Enter(typeof(global::Antlr.Runtime.Tree.CommonTree), callback);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.Tree.ITree> hook = this.DupNode01;
+      if (hook != null)
+      {
+        return hook();
+      }
+      if (this.___callBase)
+      {
+        return base.DupNode();
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+      return behavior.Result<StubCommonErrorNode, global::Antlr.Runtime.Tree.ITree>(this, "DupNode");
+    }
+
+    /// <summary>Sets the stub of BaseTree.FreshenParentAndChildIndexes()</summary>
+    public override void FreshenParentAndChildIndexes()
+    {
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+      if (observer != null)
+      {
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.FreshenParentAndChildIndexes);
+        observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.FreshenParentAndChildIndexes01;
+      if (hook != null)
+      {
+        hook();
+        return;
+      }
+      if (this.___callBase)
+      {
+        base.FreshenParentAndChildIndexes();
+        return;
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+      behavior.VoidResult<StubCommonErrorNode>(this, "FreshenParentAndChildIndexes");
+    }
+
+    /// <summary>Sets the stub of BaseTree.FreshenParentAndChildIndexes(Int32 offset)</summary>
+    public override void FreshenParentAndChildIndexes(int offset)
+    {
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+      if (observer != null)
+      {
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.FreshenParentAndChildIndexes);
+        observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, offset);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.FreshenParentAndChildIndexesInt32;
+      if (hook != null)
+      {
+        hook(offset);
+        return;
+      }
+      if (this.___callBase)
+      {
+        base.FreshenParentAndChildIndexes(offset);
+        return;
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+      behavior.VoidResult<StubCommonErrorNode>(this, "FreshenParentAndChildIndexes");
+    }
+
+    /// <summary>Sets the stub of BaseTree.GetAncestor(Int32 ttype)</summary>
+    public override global::Antlr.Runtime.Tree.ITree GetAncestor(int ttype)
+    {
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+      if (observer != null)
+      {
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.Tree.ITree> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.Tree.ITree>(this.GetAncestor);
+        observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, ttype);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.Tree.ITree> hook = this.GetAncestorInt32;
+      if (hook != null)
+      {
+        return hook(ttype);
+      }
+      if (this.___callBase)
+      {
+        return base.GetAncestor(ttype);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+      return behavior.Result<StubCommonErrorNode, global::Antlr.Runtime.Tree.ITree>(this, "GetAncestor");
+    }
+
+    /// <summary>Sets the stub of BaseTree.GetAncestors()</summary>
+    public override global::System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree> GetAncestors()
+    {
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+      if (observer != null)
+      {
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree>> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree>>(this.GetAncestors);
+        observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree>> hook = this.GetAncestors01;
+      if (hook != null)
+      {
+        return hook();
+      }
+      if (this.___callBase)
+      {
+        return base.GetAncestors();
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+      return behavior.Result<StubCommonErrorNode, global::System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree>>(this, "GetAncestors");
+    }
+
+    /// <summary>Sets the stub of BaseTree.GetChild(Int32 i)</summary>
+    public override global::Antlr.Runtime.Tree.ITree GetChild(int i)
+    {
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+      if (observer != null)
+      {
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.Tree.ITree> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.Tree.ITree>(this.GetChild);
+        observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, i);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.Tree.ITree> hook = this.GetChildInt32;
+      if (hook != null)
+      {
+        return hook(i);
+      }
+      if (this.___callBase)
+      {
+        return base.GetChild(i);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+      return behavior.Result<StubCommonErrorNode, global::Antlr.Runtime.Tree.ITree>(this, "GetChild");
+    }
+
+    /// <summary>Sets the stub of BaseTree.GetFirstChildWithType(Int32 type)</summary>
+    public override global::Antlr.Runtime.Tree.ITree GetFirstChildWithType(int type)
+    {
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+      if (observer != null)
+      {
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.Tree.ITree> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.Tree.ITree>(this.GetFirstChildWithType);
+        observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, type);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.Tree.ITree> hook = this.GetFirstChildWithTypeInt32;
+      if (hook != null)
+      {
+        return hook(type);
+      }
+      if (this.___callBase)
+      {
+        return base.GetFirstChildWithType(type);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+      return behavior.Result<StubCommonErrorNode, global::Antlr.Runtime.Tree.ITree>(this, "GetFirstChildWithType");
+    }
+
+    /// <summary>Sets the stub of BaseTree.HasAncestor(Int32 ttype)</summary>
+    public override bool HasAncestor(int ttype)
+    {
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+      if (observer != null)
+      {
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.HasAncestor);
+        observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, ttype);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> hook = this.HasAncestorInt32;
+      if (hook != null)
+      {
+        return hook(ttype);
+      }
+      if (this.___callBase)
+      {
+        return base.HasAncestor(ttype);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+      return behavior.Result<StubCommonErrorNode, bool>(this, "HasAncestor");
+    }
+
+    /// <summary>Sets the stub of BaseTree.ReplaceChildren(Int32 startChildIndex, Int32 stopChildIndex, Object t)</summary>
+    public override void ReplaceChildren(int startChildIndex, int stopChildIndex, object t)
+    {
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+      if (observer != null)
+      {
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, object> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, object>(this.ReplaceChildren);
+        observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, startChildIndex, stopChildIndex, t);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, object> hook = this.ReplaceChildrenInt32Int32Object;
+      if (hook != null)
+      {
+        hook(startChildIndex, stopChildIndex, t);
+        return;
+      }
+      if (this.___callBase)
+      {
+        base.ReplaceChildren(startChildIndex, stopChildIndex, t);
+        return;
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+      behavior.VoidResult<StubCommonErrorNode>(this, "ReplaceChildren");
+    }
+
+    /// <summary>Sets the stub of BaseTree.SanityCheckParentAndChildIndexes()</summary>
+    public override void SanityCheckParentAndChildIndexes()
+    {
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+      if (observer != null)
+      {
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.SanityCheckParentAndChildIndexes);
+        observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.SanityCheckParentAndChildIndexes01;
+      if (hook != null)
+      {
+        hook();
+        return;
+      }
+      if (this.___callBase)
+      {
+        base.SanityCheckParentAndChildIndexes();
+        return;
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+      behavior.VoidResult<StubCommonErrorNode>(this, "SanityCheckParentAndChildIndexes");
+    }
+
+    /// <summary>Sets the stub of BaseTree.SanityCheckParentAndChildIndexes(ITree parent, Int32 i)</summary>
+    public override void SanityCheckParentAndChildIndexes(global::Antlr.Runtime.Tree.ITree parent, int i)
+    {
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+      if (observer != null)
+      {
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.Tree.ITree, int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.Tree.ITree, int>(this.SanityCheckParentAndChildIndexes);
+        observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, parent, i);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.Tree.ITree, int> hook = this.SanityCheckParentAndChildIndexesITreeInt32;
+      if (hook != null)
+      {
+        hook(parent, i);
+        return;
+      }
+      if (this.___callBase)
+      {
+        base.SanityCheckParentAndChildIndexes(parent, i);
+        return;
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+      behavior.VoidResult<StubCommonErrorNode>(this, "SanityCheckParentAndChildIndexes");
+    }
+
+    /// <summary>Sets the stub of BaseTree.SetChild(Int32 i, ITree t)</summary>
+    public override void SetChild(int i, global::Antlr.Runtime.Tree.ITree t)
+    {
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+      if (observer != null)
+      {
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Antlr.Runtime.Tree.ITree> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Antlr.Runtime.Tree.ITree>(this.SetChild);
+        observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, i, t);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Antlr.Runtime.Tree.ITree> hook = this.SetChildInt32ITree;
+      if (hook != null)
+      {
+        hook(i, t);
+        return;
+      }
+      if (this.___callBase)
+      {
+        base.SetChild(i, t);
+        return;
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+      behavior.VoidResult<StubCommonErrorNode>(this, "SetChild");
+    }
+
+    /// <summary>Sets the stub of CommonTree.SetUnknownTokenBoundaries()</summary>
+    public override void SetUnknownTokenBoundaries()
+    {
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+      if (observer != null)
+      {
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.SetUnknownTokenBoundaries);
+        observer.Enter(typeof(global::Antlr.Runtime.Tree.CommonTree), callback);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.SetUnknownTokenBoundaries01;
+      if (hook != null)
+      {
+        hook();
+        return;
+      }
+      if (this.___callBase)
+      {
+        base.SetUnknownTokenBoundaries();
+        return;
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+      behavior.VoidResult<StubCommonErrorNode>(this, "SetUnknownTokenBoundaries");
+    }
+
+    /// <summary>Sets the stub of BaseTree.ToStringTree()</summary>
+    public override string ToStringTree()
+    {
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+      if (observer != null)
+      {
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToStringTree);
+        observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback);
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.ToStringTree01;
+      if (hook != null)
+      {
+        return hook();
+      }
+      if (this.___callBase)
+      {
+        return base.ToStringTree();
+      }
+      global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+      return behavior.Result<StubCommonErrorNode, string>(this, "ToStringTree");
+    }
   }
 }

@@ -931,5 +931,327 @@ namespace Antlr.Runtime.Tree.Fakes {
                 this.TypeSetInt32 = holder.GetSetter();
             }
         }
+
+        /// <summary>Sets the stub of BaseTree.AddChild(ITree t)</summary>
+        public override void AddChild(global::Antlr.Runtime.Tree.ITree t) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.Tree.ITree> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.Tree.ITree>(this.AddChild);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, t);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.Tree.ITree> hook = this.AddChildITree;
+            if (hook != null) {
+                hook(t);
+                return;
+            }
+            if (this.___callBase) {
+                base.AddChild(t);
+                return;
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubCommonTree>(this, "AddChild");
+        }
+
+        /// <summary>Sets the stub of BaseTree.AddChildren(IEnumerable kids)</summary>
+        public override void AddChildren(System.Collections.Generic.IEnumerable<global::Antlr.Runtime.Tree.ITree> kids) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IEnumerable<global::Antlr.Runtime.Tree.ITree>> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IEnumerable<global::Antlr.Runtime.Tree.ITree>>(this.AddChildren);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, kids);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.IEnumerable<global::Antlr.Runtime.Tree.ITree>> hook = this.AddChildrenIEnumerableOfITree;
+            if (hook != null) {
+                hook(kids);
+                return;
+            }
+            if (this.___callBase) {
+                base.AddChildren(kids);
+                return;
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubCommonTree>(this, "AddChildren");
+        }
+
+        /// <summary>Sets the stub of BaseTree.CreateChildrenList()</summary>
+        protected override System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree> CreateChildrenList() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree>> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree>>(this.CreateChildrenList);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree>> hook = this.CreateChildrenList01;
+            if (hook != null) {
+                return hook();
+            }
+            if (this.___callBase) {
+                return base.CreateChildrenList();
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTree, System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree>>(this, "CreateChildrenList");
+        }
+
+        /// <summary>Sets the stub of BaseTree.DeleteChild(Int32 i)</summary>
+        public override object DeleteChild(int i) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object>(this.DeleteChild);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, i);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> hook = this.DeleteChildInt32;
+            if (hook != null) {
+                return hook(i);
+            }
+            if (this.___callBase) {
+                return base.DeleteChild(i);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTree, object>(this, "DeleteChild");
+        }
+
+        /// <summary>Sets the stub of CommonTree.DupNode()</summary>
+        public override global::Antlr.Runtime.Tree.ITree DupNode() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.Tree.ITree> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.Tree.ITree>(this.DupNode);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.CommonTree), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Antlr.Runtime.Tree.ITree> hook = this.DupNode01;
+            if (hook != null) {
+                return hook();
+            }
+            if (this.___callBase) {
+                return base.DupNode();
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTree, global::Antlr.Runtime.Tree.ITree>(this, "DupNode");
+        }
+
+        /// <summary>Sets the stub of BaseTree.FreshenParentAndChildIndexes()</summary>
+        public override void FreshenParentAndChildIndexes() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.FreshenParentAndChildIndexes);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.FreshenParentAndChildIndexes01;
+            if (hook != null) {
+                hook();
+                return;
+            }
+            if (this.___callBase) {
+                base.FreshenParentAndChildIndexes();
+                return;
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubCommonTree>(this, "FreshenParentAndChildIndexes");
+        }
+
+        /// <summary>Sets the stub of BaseTree.FreshenParentAndChildIndexes(Int32 offset)</summary>
+        public override void FreshenParentAndChildIndexes(int offset) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.FreshenParentAndChildIndexes);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, offset);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.FreshenParentAndChildIndexesInt32;
+            if (hook != null) {
+                hook(offset);
+                return;
+            }
+            if (this.___callBase) {
+                base.FreshenParentAndChildIndexes(offset);
+                return;
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubCommonTree>(this, "FreshenParentAndChildIndexes");
+        }
+
+        /// <summary>Sets the stub of BaseTree.GetAncestor(Int32 ttype)</summary>
+        public override global::Antlr.Runtime.Tree.ITree GetAncestor(int ttype) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.Tree.ITree> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.Tree.ITree>(this.GetAncestor);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, ttype);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.Tree.ITree> hook = this.GetAncestorInt32;
+            if (hook != null) {
+                return hook(ttype);
+            }
+            if (this.___callBase) {
+                return base.GetAncestor(ttype);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTree, global::Antlr.Runtime.Tree.ITree>(this, "GetAncestor");
+        }
+
+        /// <summary>Sets the stub of BaseTree.GetAncestors()</summary>
+        public override System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree> GetAncestors() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree>> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree>>(this.GetAncestors);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree>> hook = this.GetAncestors01;
+            if (hook != null) {
+                return hook();
+            }
+            if (this.___callBase) {
+                return base.GetAncestors();
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTree, System.Collections.Generic.IList<global::Antlr.Runtime.Tree.ITree>>(this, "GetAncestors");
+        }
+
+        /// <summary>Sets the stub of BaseTree.GetChild(Int32 i)</summary>
+        public override global::Antlr.Runtime.Tree.ITree GetChild(int i) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.Tree.ITree> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.Tree.ITree>(this.GetChild);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, i);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.Tree.ITree> hook = this.GetChildInt32;
+            if (hook != null) {
+                return hook(i);
+            }
+            if (this.___callBase) {
+                return base.GetChild(i);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTree, global::Antlr.Runtime.Tree.ITree>(this, "GetChild");
+        }
+
+        /// <summary>Sets the stub of BaseTree.GetFirstChildWithType(Int32 type)</summary>
+        public override global::Antlr.Runtime.Tree.ITree GetFirstChildWithType(int type) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.Tree.ITree> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.Tree.ITree>(this.GetFirstChildWithType);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, type);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Antlr.Runtime.Tree.ITree> hook = this.GetFirstChildWithTypeInt32;
+            if (hook != null) {
+                return hook(type);
+            }
+            if (this.___callBase) {
+                return base.GetFirstChildWithType(type);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTree, global::Antlr.Runtime.Tree.ITree>(this, "GetFirstChildWithType");
+        }
+
+        /// <summary>Sets the stub of BaseTree.HasAncestor(Int32 ttype)</summary>
+        public override bool HasAncestor(int ttype) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.HasAncestor);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, ttype);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> hook = this.HasAncestorInt32;
+            if (hook != null) {
+                return hook(ttype);
+            }
+            if (this.___callBase) {
+                return base.HasAncestor(ttype);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTree, bool>(this, "HasAncestor");
+        }
+
+        /// <summary>Sets the stub of BaseTree.ReplaceChildren(Int32 startChildIndex, Int32 stopChildIndex, Object t)</summary>
+        public override void ReplaceChildren(int startChildIndex, int stopChildIndex, object t) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, object>(this.ReplaceChildren);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, startChildIndex, stopChildIndex, t);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, object> hook = this.ReplaceChildrenInt32Int32Object;
+            if (hook != null) {
+                hook(startChildIndex, stopChildIndex, t);
+                return;
+            }
+            if (this.___callBase) {
+                base.ReplaceChildren(startChildIndex, stopChildIndex, t);
+                return;
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubCommonTree>(this, "ReplaceChildren");
+        }
+
+        /// <summary>Sets the stub of BaseTree.SanityCheckParentAndChildIndexes()</summary>
+        public override void SanityCheckParentAndChildIndexes() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.SanityCheckParentAndChildIndexes);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.SanityCheckParentAndChildIndexes01;
+            if (hook != null) {
+                hook();
+                return;
+            }
+            if (this.___callBase) {
+                base.SanityCheckParentAndChildIndexes();
+                return;
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubCommonTree>(this, "SanityCheckParentAndChildIndexes");
+        }
+
+        /// <summary>Sets the stub of BaseTree.SanityCheckParentAndChildIndexes(ITree parent, Int32 i)</summary>
+        public override void SanityCheckParentAndChildIndexes(global::Antlr.Runtime.Tree.ITree parent, int i) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.Tree.ITree, int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.Tree.ITree, int>(this.SanityCheckParentAndChildIndexes);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, parent, i);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Antlr.Runtime.Tree.ITree, int> hook = this.SanityCheckParentAndChildIndexesITreeInt32;
+            if (hook != null) {
+                hook(parent, i);
+                return;
+            }
+            if (this.___callBase) {
+                base.SanityCheckParentAndChildIndexes(parent, i);
+                return;
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubCommonTree>(this, "SanityCheckParentAndChildIndexes");
+        }
+
+        /// <summary>Sets the stub of BaseTree.SetChild(Int32 i, ITree t)</summary>
+        public override void SetChild(int i, global::Antlr.Runtime.Tree.ITree t) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Antlr.Runtime.Tree.ITree> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Antlr.Runtime.Tree.ITree>(this.SetChild);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback, i, t);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Antlr.Runtime.Tree.ITree> hook = this.SetChildInt32ITree;
+            if (hook != null) {
+                hook(i, t);
+                return;
+            }
+            if (this.___callBase) {
+                base.SetChild(i, t);
+                return;
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubCommonTree>(this, "SetChild");
+        }
+
+        /// <summary>Sets the stub of BaseTree.ToStringTree()</summary>
+        public override string ToStringTree() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToStringTree);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.BaseTree), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.ToStringTree01;
+            if (hook != null) {
+                return hook();
+            }
+            if (this.___callBase) {
+                return base.ToStringTree();
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubCommonTree, string>(this, "ToStringTree");
+        }
     }
 }

@@ -859,5 +859,378 @@ namespace Antlr.Runtime.Tree.Fakes
                 instanceBehavior.VoidResult<StubParseTree>(this, "set_Type");
             }
         }
+
+        public override void AddChild(ITree t)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<ITree> callback = new FakesDelegates.Action<ITree>(this.AddChild);
+                observer.Enter(typeof(BaseTree), callback, t);
+            }
+            FakesDelegates.Action<ITree> hook = this.AddChildITree;
+            if (hook != null)
+            {
+                hook(t);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.AddChild(t);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParseTree>(this, "AddChild");
+        }
+
+        public override void AddChildren(System.Collections.Generic.IEnumerable<ITree> kids)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<System.Collections.Generic.IEnumerable<ITree>> callback = new FakesDelegates.Action<System.Collections.Generic.IEnumerable<ITree>>(this.AddChildren);
+                observer.Enter(typeof(BaseTree), callback, kids);
+            }
+            FakesDelegates.Action<System.Collections.Generic.IEnumerable<ITree>> hook = this.AddChildrenIEnumerableOfITree;
+            if (hook != null)
+            {
+                hook(kids);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.AddChildren(kids);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParseTree>(this, "AddChildren");
+        }
+
+        protected override IList<ITree> CreateChildrenList()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<IList<ITree>> callback = new FakesDelegates.Func<IList<ITree>>(this.CreateChildrenList);
+                observer.Enter(typeof(BaseTree), callback);
+            }
+            FakesDelegates.Func<IList<ITree>> hook = this.CreateChildrenList01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.CreateChildrenList();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubParseTree, IList<ITree>>(this, "CreateChildrenList");
+        }
+
+        public override object DeleteChild(int i)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, object> callback = new FakesDelegates.Func<int, object>(this.DeleteChild);
+                observer.Enter(typeof(BaseTree), callback, i);
+            }
+            FakesDelegates.Func<int, object> hook = this.DeleteChildInt32;
+            if (hook != null)
+            {
+                return hook(i);
+            }
+            if (this.___callBase)
+            {
+                return base.DeleteChild(i);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubParseTree, object>(this, "DeleteChild");
+        }
+
+        public override ITree DupNode()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<ITree> callback = new FakesDelegates.Func<ITree>(this.DupNode);
+                observer.Enter(typeof(ParseTree), callback);
+            }
+            FakesDelegates.Func<ITree> hook = this.DupNode01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.DupNode();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubParseTree, ITree>(this, "DupNode");
+        }
+
+        public override void FreshenParentAndChildIndexes()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.FreshenParentAndChildIndexes);
+                observer.Enter(typeof(BaseTree), callback);
+            }
+            FakesDelegates.Action hook = this.FreshenParentAndChildIndexes01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.FreshenParentAndChildIndexes();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParseTree>(this, "FreshenParentAndChildIndexes");
+        }
+
+        public override void FreshenParentAndChildIndexes(int offset)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<int> callback = new FakesDelegates.Action<int>(this.FreshenParentAndChildIndexes);
+                observer.Enter(typeof(BaseTree), callback, offset);
+            }
+            FakesDelegates.Action<int> hook = this.FreshenParentAndChildIndexesInt32;
+            if (hook != null)
+            {
+                hook(offset);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.FreshenParentAndChildIndexes(offset);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParseTree>(this, "FreshenParentAndChildIndexes");
+        }
+
+        public override ITree GetAncestor(int ttype)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, ITree> callback = new FakesDelegates.Func<int, ITree>(this.GetAncestor);
+                observer.Enter(typeof(BaseTree), callback, ttype);
+            }
+            FakesDelegates.Func<int, ITree> hook = this.GetAncestorInt32;
+            if (hook != null)
+            {
+                return hook(ttype);
+            }
+            if (this.___callBase)
+            {
+                return base.GetAncestor(ttype);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubParseTree, ITree>(this, "GetAncestor");
+        }
+
+        public override IList<ITree> GetAncestors()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<IList<ITree>> callback = new FakesDelegates.Func<IList<ITree>>(this.GetAncestors);
+                observer.Enter(typeof(BaseTree), callback);
+            }
+            FakesDelegates.Func<IList<ITree>> hook = this.GetAncestors01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.GetAncestors();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubParseTree, IList<ITree>>(this, "GetAncestors");
+        }
+
+        public override ITree GetChild(int i)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, ITree> callback = new FakesDelegates.Func<int, ITree>(this.GetChild);
+                observer.Enter(typeof(BaseTree), callback, i);
+            }
+            FakesDelegates.Func<int, ITree> hook = this.GetChildInt32;
+            if (hook != null)
+            {
+                return hook(i);
+            }
+            if (this.___callBase)
+            {
+                return base.GetChild(i);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubParseTree, ITree>(this, "GetChild");
+        }
+
+        public override ITree GetFirstChildWithType(int type)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, ITree> callback = new FakesDelegates.Func<int, ITree>(this.GetFirstChildWithType);
+                observer.Enter(typeof(BaseTree), callback, type);
+            }
+            FakesDelegates.Func<int, ITree> hook = this.GetFirstChildWithTypeInt32;
+            if (hook != null)
+            {
+                return hook(type);
+            }
+            if (this.___callBase)
+            {
+                return base.GetFirstChildWithType(type);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubParseTree, ITree>(this, "GetFirstChildWithType");
+        }
+
+        public override bool HasAncestor(int ttype)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, bool> callback = new FakesDelegates.Func<int, bool>(this.HasAncestor);
+                observer.Enter(typeof(BaseTree), callback, ttype);
+            }
+            FakesDelegates.Func<int, bool> hook = this.HasAncestorInt32;
+            if (hook != null)
+            {
+                return hook(ttype);
+            }
+            if (this.___callBase)
+            {
+                return base.HasAncestor(ttype);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubParseTree, bool>(this, "HasAncestor");
+        }
+
+        public override void ReplaceChildren(int startChildIndex, int stopChildIndex, object t)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<int, int, object> callback = new FakesDelegates.Action<int, int, object>(this.ReplaceChildren);
+                observer.Enter(typeof(BaseTree), callback, startChildIndex, stopChildIndex, t);
+            }
+            FakesDelegates.Action<int, int, object> hook = this.ReplaceChildrenInt32Int32Object;
+            if (hook != null)
+            {
+                hook(startChildIndex, stopChildIndex, t);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ReplaceChildren(startChildIndex, stopChildIndex, t);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParseTree>(this, "ReplaceChildren");
+        }
+
+        public override void SanityCheckParentAndChildIndexes()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.SanityCheckParentAndChildIndexes);
+                observer.Enter(typeof(BaseTree), callback);
+            }
+            FakesDelegates.Action hook = this.SanityCheckParentAndChildIndexes01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SanityCheckParentAndChildIndexes();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParseTree>(this, "SanityCheckParentAndChildIndexes");
+        }
+
+        public override void SanityCheckParentAndChildIndexes(ITree parent, int i)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<ITree, int> callback = new FakesDelegates.Action<ITree, int>(this.SanityCheckParentAndChildIndexes);
+                observer.Enter(typeof(BaseTree), callback, parent, i);
+            }
+            FakesDelegates.Action<ITree, int> hook = this.SanityCheckParentAndChildIndexesITreeInt32;
+            if (hook != null)
+            {
+                hook(parent, i);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SanityCheckParentAndChildIndexes(parent, i);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParseTree>(this, "SanityCheckParentAndChildIndexes");
+        }
+
+        public override void SetChild(int i, ITree t)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<int, ITree> callback = new FakesDelegates.Action<int, ITree>(this.SetChild);
+                observer.Enter(typeof(BaseTree), callback, i, t);
+            }
+            FakesDelegates.Action<int, ITree> hook = this.SetChildInt32ITree;
+            if (hook != null)
+            {
+                hook(i, t);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SetChild(i, t);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubParseTree>(this, "SetChild");
+        }
+
+        public override string ToStringTree()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<string> callback = new FakesDelegates.Func<string>(this.ToStringTree);
+                observer.Enter(typeof(BaseTree), callback);
+            }
+            FakesDelegates.Func<string> hook = this.ToStringTree01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.ToStringTree();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubParseTree, string>(this, "ToStringTree");
+        }
     }
 }

@@ -218,5 +218,111 @@ namespace Antlr.Runtime.Tree.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return behavior.Result<StubRewriteRuleTokenStream, global::Antlr.Runtime.IToken>(this, "NextToken");
         }
+
+        public override void Add(object el) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(this.Add);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.RewriteRuleElementStream), callback, el);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> hook = this.AddObject;
+            if (hook != null) {
+                hook(el);
+                return;
+            }
+            if (this.___callBase) {
+                base.Add(el);
+                return;
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRewriteRuleTokenStream>(this, "Add");
+        }
+
+        protected override object Dup(object el) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(this.Dup);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.RewriteRuleTokenStream), callback, el);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> hook = this.DupObject;
+            if (hook != null) {
+                return hook(el);
+            }
+            if (this.___callBase) {
+                return base.Dup(el);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubRewriteRuleTokenStream, object>(this, "Dup");
+        }
+
+        protected override object NextCore() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.NextCore);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.RewriteRuleElementStream), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hook = this.NextCore01;
+            if (hook != null) {
+                return hook();
+            }
+            if (this.___callBase) {
+                return base.NextCore();
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubRewriteRuleTokenStream, object>(this, "NextCore");
+        }
+
+        public override object NextTree() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.NextTree);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.RewriteRuleElementStream), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hook = this.NextTree01;
+            if (hook != null) {
+                return hook();
+            }
+            if (this.___callBase) {
+                return base.NextTree();
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubRewriteRuleTokenStream, object>(this, "NextTree");
+        }
+
+        public override void Reset() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Reset);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.RewriteRuleElementStream), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Reset01;
+            if (hook != null) {
+                hook();
+                return;
+            }
+            if (this.___callBase) {
+                base.Reset();
+                return;
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRewriteRuleTokenStream>(this, "Reset");
+        }
+
+        protected override object ToTree(object el) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(this.ToTree);
+                observer.Enter(typeof(global::Antlr.Runtime.Tree.RewriteRuleTokenStream), callback, el);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> hook = this.ToTreeObject;
+            if (hook != null) {
+                return hook(el);
+            }
+            if (this.___callBase) {
+                return base.ToTree(el);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubRewriteRuleTokenStream, object>(this, "ToTree");
+        }
     }
 }

@@ -726,5 +726,638 @@ namespace Antlr.Runtime.Tree.Fakes
         private void InitializeStub()
         {
         }
+
+        public override bool AlreadyParsedRule(IIntStream input, int ruleIndex)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<IIntStream, int, bool> callback = new FakesDelegates.Func<IIntStream, int, bool>(this.AlreadyParsedRule);
+                observer.Enter(typeof(BaseRecognizer), callback, input, ruleIndex);
+            }
+            FakesDelegates.Func<IIntStream, int, bool> hook = this.AlreadyParsedRuleIIntStreamInt32;
+            if (hook != null)
+            {
+                return hook(input, ruleIndex);
+            }
+            if (this.___callBase)
+            {
+                return base.AlreadyParsedRule(input, ruleIndex);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeParser, bool>(this, "AlreadyParsedRule");
+        }
+
+        public override void BeginResync()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.BeginResync);
+                observer.Enter(typeof(BaseRecognizer), callback);
+            }
+            FakesDelegates.Action hook = this.BeginResync01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.BeginResync();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeParser>(this, "BeginResync");
+        }
+
+        protected override BitSet CombineFollows(bool exact)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<bool, BitSet> callback = new FakesDelegates.Func<bool, BitSet>(this.CombineFollows);
+                observer.Enter(typeof(BaseRecognizer), callback, exact);
+            }
+            FakesDelegates.Func<bool, BitSet> hook = this.CombineFollowsBoolean;
+            if (hook != null)
+            {
+                return hook(exact);
+            }
+            if (this.___callBase)
+            {
+                return base.CombineFollows(exact);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeParser, BitSet>(this, "CombineFollows");
+        }
+
+        protected override BitSet ComputeContextSensitiveRuleFOLLOW()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<BitSet> callback = new FakesDelegates.Func<BitSet>(this.ComputeContextSensitiveRuleFOLLOW);
+                observer.Enter(typeof(BaseRecognizer), callback);
+            }
+            FakesDelegates.Func<BitSet> hook = this.ComputeContextSensitiveRuleFOLLOW01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.ComputeContextSensitiveRuleFOLLOW();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeParser, BitSet>(this, "ComputeContextSensitiveRuleFOLLOW");
+        }
+
+        protected override BitSet ComputeErrorRecoverySet()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<BitSet> callback = new FakesDelegates.Func<BitSet>(this.ComputeErrorRecoverySet);
+                observer.Enter(typeof(BaseRecognizer), callback);
+            }
+            FakesDelegates.Func<BitSet> hook = this.ComputeErrorRecoverySet01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.ComputeErrorRecoverySet();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeParser, BitSet>(this, "ComputeErrorRecoverySet");
+        }
+
+        public override void ConsumeUntil(IIntStream input, BitSet set)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<IIntStream, BitSet> callback = new FakesDelegates.Action<IIntStream, BitSet>(this.ConsumeUntil);
+                observer.Enter(typeof(BaseRecognizer), callback, input, set);
+            }
+            FakesDelegates.Action<IIntStream, BitSet> hook = this.ConsumeUntilIIntStreamBitSet;
+            if (hook != null)
+            {
+                hook(input, set);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ConsumeUntil(input, set);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeParser>(this, "ConsumeUntil");
+        }
+
+        public override void ConsumeUntil(IIntStream input, int tokenType)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<IIntStream, int> callback = new FakesDelegates.Action<IIntStream, int>(this.ConsumeUntil);
+                observer.Enter(typeof(BaseRecognizer), callback, input, tokenType);
+            }
+            FakesDelegates.Action<IIntStream, int> hook = this.ConsumeUntilIIntStreamInt32;
+            if (hook != null)
+            {
+                hook(input, tokenType);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ConsumeUntil(input, tokenType);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeParser>(this, "ConsumeUntil");
+        }
+
+        public override void DisplayRecognitionError(string[] tokenNames, RecognitionException e)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<string[], RecognitionException> callback = new FakesDelegates.Action<string[], RecognitionException>(this.DisplayRecognitionError);
+                observer.Enter(typeof(BaseRecognizer), callback, tokenNames, e);
+            }
+            FakesDelegates.Action<string[], RecognitionException> hook = this.DisplayRecognitionErrorStringArrayRecognitionException;
+            if (hook != null)
+            {
+                hook(tokenNames, e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.DisplayRecognitionError(tokenNames, e);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeParser>(this, "DisplayRecognitionError");
+        }
+
+        public override void EmitErrorMessage(string msg)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<string> callback = new FakesDelegates.Action<string>(this.EmitErrorMessage);
+                observer.Enter(typeof(BaseRecognizer), callback, msg);
+            }
+            FakesDelegates.Action<string> hook = this.EmitErrorMessageString;
+            if (hook != null)
+            {
+                hook(msg);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.EmitErrorMessage(msg);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeParser>(this, "EmitErrorMessage");
+        }
+
+        public override void EndResync()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.EndResync);
+                observer.Enter(typeof(BaseRecognizer), callback);
+            }
+            FakesDelegates.Action hook = this.EndResync01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.EndResync();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeParser>(this, "EndResync");
+        }
+
+        protected override object GetCurrentInputSymbol(IIntStream input)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<IIntStream, object> callback = new FakesDelegates.Func<IIntStream, object>(this.GetCurrentInputSymbol);
+                observer.Enter(typeof(TreeParser), callback, input);
+            }
+            FakesDelegates.Func<IIntStream, object> hook = this.GetCurrentInputSymbolIIntStream;
+            if (hook != null)
+            {
+                return hook(input);
+            }
+            if (this.___callBase)
+            {
+                return base.GetCurrentInputSymbol(input);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeParser, object>(this, "GetCurrentInputSymbol");
+        }
+
+        public override string GetErrorHeader(RecognitionException e)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<RecognitionException, string> callback = new FakesDelegates.Func<RecognitionException, string>(this.GetErrorHeader);
+                observer.Enter(typeof(TreeParser), callback, e);
+            }
+            FakesDelegates.Func<RecognitionException, string> hook = this.GetErrorHeaderRecognitionException;
+            if (hook != null)
+            {
+                return hook(e);
+            }
+            if (this.___callBase)
+            {
+                return base.GetErrorHeader(e);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeParser, string>(this, "GetErrorHeader");
+        }
+
+        public override string GetErrorMessage(RecognitionException e, string[] tokenNames)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<RecognitionException, string[], string> callback = new FakesDelegates.Func<RecognitionException, string[], string>(this.GetErrorMessage);
+                observer.Enter(typeof(TreeParser), callback, e, tokenNames);
+            }
+            FakesDelegates.Func<RecognitionException, string[], string> hook = this.GetErrorMessageRecognitionExceptionStringArray;
+            if (hook != null)
+            {
+                return hook(e, tokenNames);
+            }
+            if (this.___callBase)
+            {
+                return base.GetErrorMessage(e, tokenNames);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeParser, string>(this, "GetErrorMessage");
+        }
+
+        protected override object GetMissingSymbol(IIntStream input, RecognitionException e, int expectedTokenType, BitSet follow)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<IIntStream, RecognitionException, int, BitSet, object> callback = new FakesDelegates.Func<IIntStream, RecognitionException, int, BitSet, object>(this.GetMissingSymbol);
+                observer.Enter(typeof(TreeParser), callback, input, e, expectedTokenType, follow);
+            }
+            FakesDelegates.Func<IIntStream, RecognitionException, int, BitSet, object> hook = this.GetMissingSymbolIIntStreamRecognitionExceptionInt32BitSet;
+            if (hook != null)
+            {
+                return hook(input, e, expectedTokenType, follow);
+            }
+            if (this.___callBase)
+            {
+                return base.GetMissingSymbol(input, e, expectedTokenType, follow);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeParser, object>(this, "GetMissingSymbol");
+        }
+
+        public override int GetRuleMemoizationCacheSize()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int> callback = new FakesDelegates.Func<int>(this.GetRuleMemoizationCacheSize);
+                observer.Enter(typeof(BaseRecognizer), callback);
+            }
+            FakesDelegates.Func<int> hook = this.GetRuleMemoizationCacheSize01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.GetRuleMemoizationCacheSize();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeParser, int>(this, "GetRuleMemoizationCacheSize");
+        }
+
+        public override int GetRuleMemoization(int ruleIndex, int ruleStartIndex)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, int, int> callback = new FakesDelegates.Func<int, int, int>(this.GetRuleMemoization);
+                observer.Enter(typeof(BaseRecognizer), callback, ruleIndex, ruleStartIndex);
+            }
+            FakesDelegates.Func<int, int, int> hook = this.GetRuleMemoizationInt32Int32;
+            if (hook != null)
+            {
+                return hook(ruleIndex, ruleStartIndex);
+            }
+            if (this.___callBase)
+            {
+                return base.GetRuleMemoization(ruleIndex, ruleStartIndex);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeParser, int>(this, "GetRuleMemoization");
+        }
+
+        public override string GetTokenErrorDisplay(IToken t)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<IToken, string> callback = new FakesDelegates.Func<IToken, string>(this.GetTokenErrorDisplay);
+                observer.Enter(typeof(BaseRecognizer), callback, t);
+            }
+            FakesDelegates.Func<IToken, string> hook = this.GetTokenErrorDisplayIToken;
+            if (hook != null)
+            {
+                return hook(t);
+            }
+            if (this.___callBase)
+            {
+                return base.GetTokenErrorDisplay(t);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeParser, string>(this, "GetTokenErrorDisplay");
+        }
+
+        protected override void InitDFAs()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.InitDFAs);
+                observer.Enter(typeof(BaseRecognizer), callback);
+            }
+            FakesDelegates.Action hook = this.InitDFAs01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.InitDFAs();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeParser>(this, "InitDFAs");
+        }
+
+        public override void MatchAny(IIntStream ignore)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<IIntStream> callback = new FakesDelegates.Action<IIntStream>(this.MatchAny);
+                observer.Enter(typeof(TreeParser), callback, ignore);
+            }
+            FakesDelegates.Action<IIntStream> hook = this.MatchAnyIIntStream;
+            if (hook != null)
+            {
+                hook(ignore);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.MatchAny(ignore);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeParser>(this, "MatchAny");
+        }
+
+        public override object Match(IIntStream input, int ttype, BitSet follow)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<IIntStream, int, BitSet, object> callback = new FakesDelegates.Func<IIntStream, int, BitSet, object>(this.Match);
+                observer.Enter(typeof(BaseRecognizer), callback, input, ttype, follow);
+            }
+            FakesDelegates.Func<IIntStream, int, BitSet, object> hook = this.MatchIIntStreamInt32BitSet;
+            if (hook != null)
+            {
+                return hook(input, ttype, follow);
+            }
+            if (this.___callBase)
+            {
+                return base.Match(input, ttype, follow);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeParser, object>(this, "Match");
+        }
+
+        public override void Memoize(IIntStream input, int ruleIndex, int ruleStartIndex)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<IIntStream, int, int> callback = new FakesDelegates.Action<IIntStream, int, int>(this.Memoize);
+                observer.Enter(typeof(BaseRecognizer), callback, input, ruleIndex, ruleStartIndex);
+            }
+            FakesDelegates.Action<IIntStream, int, int> hook = this.MemoizeIIntStreamInt32Int32;
+            if (hook != null)
+            {
+                hook(input, ruleIndex, ruleStartIndex);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Memoize(input, ruleIndex, ruleStartIndex);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeParser>(this, "Memoize");
+        }
+
+        public override bool MismatchIsMissingToken(IIntStream input, BitSet follow)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<IIntStream, BitSet, bool> callback = new FakesDelegates.Func<IIntStream, BitSet, bool>(this.MismatchIsMissingToken);
+                observer.Enter(typeof(BaseRecognizer), callback, input, follow);
+            }
+            FakesDelegates.Func<IIntStream, BitSet, bool> hook = this.MismatchIsMissingTokenIIntStreamBitSet;
+            if (hook != null)
+            {
+                return hook(input, follow);
+            }
+            if (this.___callBase)
+            {
+                return base.MismatchIsMissingToken(input, follow);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeParser, bool>(this, "MismatchIsMissingToken");
+        }
+
+        public override bool MismatchIsUnwantedToken(IIntStream input, int ttype)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<IIntStream, int, bool> callback = new FakesDelegates.Func<IIntStream, int, bool>(this.MismatchIsUnwantedToken);
+                observer.Enter(typeof(BaseRecognizer), callback, input, ttype);
+            }
+            FakesDelegates.Func<IIntStream, int, bool> hook = this.MismatchIsUnwantedTokenIIntStreamInt32;
+            if (hook != null)
+            {
+                return hook(input, ttype);
+            }
+            if (this.___callBase)
+            {
+                return base.MismatchIsUnwantedToken(input, ttype);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeParser, bool>(this, "MismatchIsUnwantedToken");
+        }
+
+        public override object RecoverFromMismatchedSet(IIntStream input, RecognitionException e, BitSet follow)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<IIntStream, RecognitionException, BitSet, object> callback = new FakesDelegates.Func<IIntStream, RecognitionException, BitSet, object>(this.RecoverFromMismatchedSet);
+                observer.Enter(typeof(BaseRecognizer), callback, input, e, follow);
+            }
+            FakesDelegates.Func<IIntStream, RecognitionException, BitSet, object> hook = this.RecoverFromMismatchedSetIIntStreamRecognitionExceptionBitSet;
+            if (hook != null)
+            {
+                return hook(input, e, follow);
+            }
+            if (this.___callBase)
+            {
+                return base.RecoverFromMismatchedSet(input, e, follow);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeParser, object>(this, "RecoverFromMismatchedSet");
+        }
+
+        protected override object RecoverFromMismatchedToken(IIntStream input, int ttype, BitSet follow)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<IIntStream, int, BitSet, object> callback = new FakesDelegates.Func<IIntStream, int, BitSet, object>(this.RecoverFromMismatchedToken);
+                observer.Enter(typeof(TreeParser), callback, input, ttype, follow);
+            }
+            FakesDelegates.Func<IIntStream, int, BitSet, object> hook = this.RecoverFromMismatchedTokenIIntStreamInt32BitSet;
+            if (hook != null)
+            {
+                return hook(input, ttype, follow);
+            }
+            if (this.___callBase)
+            {
+                return base.RecoverFromMismatchedToken(input, ttype, follow);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeParser, object>(this, "RecoverFromMismatchedToken");
+        }
+
+        public override void Recover(IIntStream input, RecognitionException re)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<IIntStream, RecognitionException> callback = new FakesDelegates.Action<IIntStream, RecognitionException>(this.Recover);
+                observer.Enter(typeof(BaseRecognizer), callback, input, re);
+            }
+            FakesDelegates.Action<IIntStream, RecognitionException> hook = this.RecoverIIntStreamRecognitionException;
+            if (hook != null)
+            {
+                hook(input, re);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Recover(input, re);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeParser>(this, "Recover");
+        }
+
+        public override void ReportError(RecognitionException e)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<RecognitionException> callback = new FakesDelegates.Action<RecognitionException>(this.ReportError);
+                observer.Enter(typeof(BaseRecognizer), callback, e);
+            }
+            FakesDelegates.Action<RecognitionException> hook = this.ReportErrorRecognitionException;
+            if (hook != null)
+            {
+                hook(e);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ReportError(e);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeParser>(this, "ReportError");
+        }
+
+        public override void Reset()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action callback = new FakesDelegates.Action(this.Reset);
+                observer.Enter(typeof(TreeParser), callback);
+            }
+            FakesDelegates.Action hook = this.Reset01;
+            if (hook != null)
+            {
+                hook();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Reset();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubTreeParser>(this, "Reset");
+        }
+
+        public override List<string> ToStrings(ICollection<IToken> tokens)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<ICollection<IToken>, List<string>> callback = new FakesDelegates.Func<ICollection<IToken>, List<string>>(this.ToStrings);
+                observer.Enter(typeof(BaseRecognizer), callback, tokens);
+            }
+            FakesDelegates.Func<ICollection<IToken>, List<string>> hook = this.ToStringsICollectionOfIToken;
+            if (hook != null)
+            {
+                return hook(tokens);
+            }
+            if (this.___callBase)
+            {
+                return base.ToStrings(tokens);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubTreeParser, List<string>>(this, "ToStrings");
+        }
     }
 }
