@@ -55,7 +55,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             for (int i = 0; i < map.InterfaceMethods.Length; i++)
             {
                 MethodInfo member = map.InterfaceMethods[i];
-                context.SetDetour(map.TargetMethods[i], instance, contract, (self, arguments) => Call(member, target, arguments));
+                context.SetDetour(map.TargetMethods[i], instance, null, (self, arguments) => Call(member, target, arguments));
             }
         }
 
