@@ -94,7 +94,11 @@ namespace Microsoft.QualityTools.Testing.Fakes
 
         static bool PrefixResult(object __instance, object[] __args, MethodBase __originalMethod, ref object __result)
         {
-            return RunsReal(__originalMethod, __instance, __args, out __result);
+            object result;
+            if (RunsReal(__originalMethod, __instance, __args, out result))
+                return true;
+            __result = result;
+            return false;
         }
 
         /// <summary>Runs the detour of the call, or tells the type's behavior of it; true when the real code is to run.</summary>

@@ -27,14 +27,16 @@ public class ShimTests
     public void InstanceShimComesBeforeAllInstancesAndNullRemovesIt()
     {
         var mine = new CommonToken(4, "a");
-        var other = new CommonToken(4, "b");
+        var other = new CommonToken(5, "b");
         using (ShimsContext.Create())
         {
             ShimCommonToken.AllInstances.TextGet = t => "all";
-            var shim = new ShimCommonToken(mine) { TextGet = () => "mine" };
+            var shim = new ShimCommonToken(mine) { TextGet = () => "mine", TypeGet = () => 9 };
 
             Assert.Equal("mine", mine.Text);
             Assert.Equal("all", other.Text);
+            Assert.Equal(9, mine.Type);
+            Assert.Equal(5, other.Type);
 
             shim.TextGet = null;
             Assert.Equal("all", mine.Text);
@@ -88,7 +90,7 @@ public class ShimTests
     [Fact]
     public void NotImplementedBehaviorThrowsUntilBehaveAsCurrent()
     {
-        var token = new CommonToken(4, "real");
+        var token = new CommonToken(4, "real") { Line = 3 };
         using (ShimsContext.Create())
         {
             ShimCommonToken.AllInstances.TypeGet = t => 9;
@@ -100,6 +102,7 @@ public class ShimTests
 
             ShimCommonToken.BehaveAsCurrent();
             Assert.Equal("real", token.Text);
+            Assert.Equal(3, token.Line);
         }
     }
 
