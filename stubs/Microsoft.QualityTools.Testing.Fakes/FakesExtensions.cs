@@ -43,16 +43,6 @@ namespace Microsoft.QualityTools.Testing.Fakes
             return value == null ? null : new FakesDelegates.Action<TInstance, T1, T2, T3, T4>((instance, arg1, arg2, arg3, arg4) => value(arg1, arg2, arg3, arg4));
         }
 
-        public static FakesDelegates.Action<TInstance, T1, T2, T3, T4, T5> Uncurrify<TInstance, T1, T2, T3, T4, T5>(this FakesDelegates.Action<T1, T2, T3, T4, T5> value)
-        {
-            return value == null ? null : new FakesDelegates.Action<TInstance, T1, T2, T3, T4, T5>((instance, arg1, arg2, arg3, arg4, arg5) => value(arg1, arg2, arg3, arg4, arg5));
-        }
-
-        public static FakesDelegates.Action<TInstance, T1, T2, T3, T4, T5, T6> Uncurrify<TInstance, T1, T2, T3, T4, T5, T6>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6> value)
-        {
-            return value == null ? null : new FakesDelegates.Action<TInstance, T1, T2, T3, T4, T5, T6>((instance, arg1, arg2, arg3, arg4, arg5, arg6) => value(arg1, arg2, arg3, arg4, arg5, arg6));
-        }
-
         public static FakesDelegates.Func<TInstance, TResult> Uncurrify<TInstance, TResult>(this FakesDelegates.Func<TResult> value)
         {
             return value == null ? null : new FakesDelegates.Func<TInstance, TResult>((instance) => value());
